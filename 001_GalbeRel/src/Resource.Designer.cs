@@ -1,0 +1,6 @@
+namespace GalbeRel
+{
+    public class Resource : _Microsoft.Android.Resource.Designer.ResourceConstant
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using NorriMex.AppWebApi;
+
+namespace GalbeRel.Shared.ApiCalls
+{
+    public interface ILocationRepository
+    {
+        Task<IEnumerable<WebLocation>> GetWebLocationListItemsByCustIdAsync(string branchCustId);
+        Task<Location> GetLocationAsync(string branchCustId, int locId);
+        Task<IEnumerable<SelectionItem>> GetLocationDescriptionsAsync();
+    }
+}

@@ -1,0 +1,10 @@
+namespace GalbeRel.Shared.Data;
+
+public interface ILoginInfo
+{
+    string Name { get; set; }
+    string Token { get; set; }
+    DateTime Expires { get; set; }
+
+    bool PasswordMeetsRequirements { get; set; }
+}

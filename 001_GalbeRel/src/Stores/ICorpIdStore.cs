@@ -1,0 +1,10 @@
+using NorriMex.AppWebApi;
+
+namespace GalbeRel.Stores
+{
+    public interface ICorpIdStore
+    {
+        string CorpId { get; }
+        void UserCheck(LoginModel loginModel);
+    }
+}

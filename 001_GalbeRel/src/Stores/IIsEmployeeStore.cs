@@ -1,0 +1,9 @@
+using System.Reactive.Subjects;
+
+namespace GalbeRel.Stores
+{
+    public interface IIsEmployeeStore : IStore<bool?>
+    {
+        ReplaySubject<bool?> ItemSubject { get; }
+    }
+}

@@ -1,0 +1,13 @@
+using NorriMex.AppWebApi;
+
+namespace GalbeRel.Stores
+{
+    public interface IMyAccountStore
+    {
+        Task<bool> LoginAsync(LoginModel loginModel, bool passwordIsVerificationCode = false);
+        Task<bool> LoginThrowExceptionOnFailure(LoginModel loginModel, bool passwordIsVerificationCode = false);
+        void Logout();
+        Task<LoginModel> GetCredentialsAsync();
+        void DeleteCredentials();
+    }
+}

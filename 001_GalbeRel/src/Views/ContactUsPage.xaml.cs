@@ -1,0 +1,12 @@
+using GalbeRel.ViewModels;
+
+namespace GalbeRel.Views;
+
+public partial class ContactUsPage : ContentPage
+{
+    public ContactUsPage()
+    {
+        InitializeComponent();
+        BindingContext = ViewModelLocator.Resolve<ContactUsVM>();
+    }
+}

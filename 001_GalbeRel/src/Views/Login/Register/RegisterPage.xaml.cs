@@ -1,0 +1,16 @@
+using GalbeRel.Models;
+using GalbeRel.ViewModels;
+using GalbeRel.ViewModels.Account;
+
+namespace GalbeRel.Views.Login.Register;
+
+[XamlCompilation(XamlCompilationOptions.Compile)]
+public partial class RegisterPage : ContentPage
+{
+	public RegisterPage(BaseViewModel viewModel)
+	{
+		InitializeComponent();
+
+		BindingContext = viewModel;
+    }
+}

@@ -1,0 +1,26 @@
+using GalbeRel.Helpers;
+using GalbeRel.Stores;
+using GalbeRel.ViewModels;
+using DALVIRA.Mobile.Shared.ApiCalls;
+using NorriMex.AppWebApi;
+
+namespace GalbeRel.Views.Login.Register
+{
+    public class ResetPasswordVM : RegisterVM
+    {
+        public ResetPasswordVM(ICustomerRepository customerRepository, IAlertHelper alertHelper, INavigationHelper navigationHelper, IMyAccountStore myAccountStore, ICorpIdStore corpIdStore, IBranchesStore branchesStore) : base(customerRepository, alertHelper, navigationHelper, myAccountStore, corpIdStore, branchesStore)
+        {
+            Title = "Reset Password";
+        }
+
+        public override string Message => "Please provide the information below to receive a temporary password";
+        protected override string SubmitErrorMessage => "An error occurred during password reset.\n\nDouble check your information and try again.";
+        
+        protected override bool IsPasswordReset { get; } = true;
+
+        protected override string ErrorHeader => "Reset Password Failed";
+        protected override string ThankYouEmailPromptHeader => "Reset Password.";
+
+        
+    }
+}
