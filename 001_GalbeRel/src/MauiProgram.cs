@@ -2,7 +2,6 @@ using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Handlers;
 using Microsoft.Maui.Hosting;
-using GalbeRel.Services;
 using GalbeRel.ViewModels;
 using Telerik.Maui.Controls.Compatibility;
 
@@ -62,6 +61,14 @@ public static class MauiProgram
         {
             essentials.UseVersionTracking();
         });
+
+        // The API address ships in appsettings.json; GALBEREL_ApiUrl in the environment overrides it.
+        builder.Configuration
+            .AddJsonStream(typeof(MauiProgram).Assembly.GetManifestResourceStream("appsettings.json"))
+            .AddEnvironmentVariables("GALBEREL_");
+        ViewModelLocator.Settings = builder.Configuration;
+        ViewModelLocator.HttpClient = new HttpClient { BaseAddress = new Uri(builder.Configuration["ApiUrl"].TrimEnd('/') + "/") };
+
         return builder.Build();
     }
 

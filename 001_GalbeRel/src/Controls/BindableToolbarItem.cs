@@ -1,4 +1,4 @@
-using Xamarin.Forms;
+
 
 namespace GalbeRel.Controls
 {
@@ -22,7 +22,7 @@ namespace GalbeRel.Controls
 
 			if ((bool)newvalue && !items.Contains(item))
 			{
-				Device.BeginInvokeOnMainThread(
+				MainThread.BeginInvokeOnMainThread(
 					delegate
 					{
 						if (item.IsVisible)
@@ -41,7 +41,7 @@ namespace GalbeRel.Controls
 			}
 			else if (!(bool)newvalue && items.Contains(item))
 			{
-				Device.BeginInvokeOnMainThread(
+				MainThread.BeginInvokeOnMainThread(
 					delegate
 					{
 						if (!item.IsVisible)

@@ -3,8 +3,6 @@ using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Shapes;
 using Mopups.Interfaces;
 using Mopups.Pages;
-using GalbeRel.Constants;
-using GalbeRel.Controls.Shared;
 using GalbeRel.Helpers;
 using Microsoft.Maui.Controls.PlatformConfiguration.AndroidSpecific;
 

@@ -1,30 +1,52 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using CommunityToolkit.Maui.Alerts;
+using CommunityToolkit.Maui.Core;
 using GalbeRel.Controls;
-using NorriMex.PopUpViewModels;
-using Rg.Plugins.Popup.Pages;
-using Rg.Plugins.Popup.Services;
-using Telerik.XamarinForms.DataGrid;
-using Telerik.XamarinForms.Primitives;
-using Xamarin.CommunityToolkit.Extensions;
-using Xamarin.CommunityToolkit.UI.Views.Options;
-using Xamarin.Essentials;
-using Xamarin.Forms;
+using Mopups.Services;
 
 namespace GalbeRel.Helpers
 
 {
-	public class AlertHelper : IAlertHelper
+	public class BrilalinAlerts : IAlertHelper
 	{
+		public static BrilalinAlerts Instance { get; } = new BrilalinAlerts();
+
+		private static Page CurrentPage
+		{
+			get
+			{
+				var page = App.Current.Windows[0].Page;
+				return page.Navigation.ModalStack.LastOrDefault() ?? page;
+			}
+		}
+
 		public Task DisplayAlert(string title, string message, string cancel = "Done")
 		{
-			return App.Current.MainPage.DisplayAlert(title, message, cancel);
+			return CurrentPage.DisplayAlertAsync(title, message, cancel);
 		}
 
 		public Task<bool> DisplayAlert(string title, string message, string accept = "Ok", string cancel = "Cancel")
 		{
-			return App.Current.MainPage.DisplayAlert(title, message, accept, cancel);
+			return CurrentPage.DisplayAlertAsync(title, message, accept, cancel);
+		}
+
+		public Task<bool> DisplayFullAlert(string title, string message, string accept, string cancel)
+		{
+			return DisplayAlert(title, message, accept, cancel);
+		}
+
+		/// <summary>
+		/// The alert with a way to the company's contact page.
+		/// </summary>
+		public async Task DisplayAlertContactCompany(string title, string message, string cancel)
+		{
+			if (await DisplayFullAlert(title, message, "Contact Us", cancel))
+			{
+				await BrilalinNavigation.Instance.PopModalAsync();
+				await BrilalinNavigation.Instance.GoToAsync("contactus");
+			}
 		}
 
 		public async Task<string> DisplayActionSheet(string title, string cancel, string destruction, params string[] buttons)
@@ -46,9 +68,9 @@ namespace GalbeRel.Helpers
 			};
 			var page = new GenericPopup(actionSheet, false);
 
-			await PopupNavigation.Instance.PushAsync(page);
+			await MopupService.Instance.PushAsync(page);
 			var result = await actionSheet.responseAsync();
-			await PopupNavigation.Instance.PopAsync();
+			await MopupService.Instance.PopAsync();
 			return result;
 		}
 
@@ -65,57 +87,33 @@ namespace GalbeRel.Helpers
 				MaxLength = maxLength > 0 ? maxLength : int.MaxValue
 			};
 			var page = new GenericPopup(prompt, false);
-			await PopupNavigation.Instance.PushAsync(page);
+			await MopupService.Instance.PushAsync(page);
 			var result = await prompt.responseAsync();
-			await PopupNavigation.Instance.PopAsync();
+			await MopupService.Instance.PopAsync();
 			return result;
 		}
 		public Task DisplayToastAsync(string message, int durationMilliseconds = 3000)
 		{
-
-			var toastOptions = new ToastOptions
-			{
-				Duration = System.TimeSpan.FromMilliseconds(durationMilliseconds),
-				MessageOptions = new MessageOptions
-				{
-					Message = message,
-					Foreground = Color.Black,
-				},
-				BackgroundColor = (Color)Application.Current.Resources["AccentTextColor"]
-			};
-
-			return App.Current.MainPage.DisplayToastAsync(toastOptions);
+			var duration = durationMilliseconds > 3000 ? ToastDuration.Long : ToastDuration.Short;
+			return Toast.Make(message, duration).Show();
 		}
 
-		public Task<bool> DisplaySnackBarAsync(string message, string actionButtonText, Func<Task> action, TimeSpan? duration = default)
+		public async Task<bool> DisplaySnackBarAsync(string message, string actionButtonText, Func<Task> action, TimeSpan? duration = default)
 		{
-			var snackbarOptions = new SnackBarOptions
+			var snackbarOptions = new SnackbarOptions
 			{
 				BackgroundColor = (Color)Application.Current.Resources["AccentTextColor"],
-				MessageOptions = new MessageOptions
-				{
-					Foreground = Color.Black,
-					Message = message,
-				},
+				TextColor = Colors.Black,
 			};
 
-			var snackbarAction = new SnackBarActionOptions
-			{
-				Action = action,
-				Text = actionButtonText
-			};
-
-			snackbarOptions.Actions = new List<SnackBarActionOptions> { snackbarAction };
-
-			if (duration != default)
-				snackbarOptions.Duration = duration.Value;
-
-			return Xamarin.CommunityToolkit.Extensions.VisualElementExtension.DisplaySnackBarAsync(App.Current.MainPage, snackbarOptions);
+			var actionRan = false;
+			await Snackbar.Make(message, async () => { actionRan = true; await action(); }, actionButtonText, duration ?? TimeSpan.FromSeconds(3), snackbarOptions).Show();
+			return actionRan;
 		}
 
 		public void HapticFeedback(HapticFeedbackType type)
 		{
-			Xamarin.Essentials.HapticFeedback.Perform(type);
+			Microsoft.Maui.Devices.HapticFeedback.Default.Perform(type);
 		}
 	}
 }

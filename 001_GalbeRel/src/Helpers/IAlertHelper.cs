@@ -1,7 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using Xamarin.Essentials;
-using Xamarin.Forms;
 namespace GalbeRel.Helpers
 {
 	public interface IAlertHelper

@@ -9,5 +9,6 @@ namespace GalbeRel.Stores
         void Logout();
         Task<LoginModel> GetCredentialsAsync();
         void DeleteCredentials();
+        IEnumerable<string> RegistrationEmails { get; set; }
     }
 }

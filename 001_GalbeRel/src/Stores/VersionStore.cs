@@ -1,12 +1,11 @@
 using GalbeRel.ViewModels;
-using DALVIRA.Mobile.Shared.ApiCalls;
+using GalbeRel.Shared.ApiCalls;
 using NorriMex.AppWebApi;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reactive.Subjects;
 using System.Threading.Tasks;
-using Xamarin.Forms;
 
 namespace GalbeRel.Stores
 {

@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 
 using Newtonsoft.Json.Linq;
 
-using GalbeRel.Shared.Data;
+using DALVIRA.Mobile.Shared.Data;
 using GalbeRel.Stores;
 using GalbeRel.ViewModels;
 

@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 
 using System.Net.Http;
 using NorriMex.AppWebApi;
-using GalbeRel.Shared.Constants;
 using GalbeRel.Stores;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.ApplicationModel;

@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 
 using Microsoft.Maui.ApplicationModel;
 
-using GalbeRel.Shared.Constants;
 using GalbeRel.Shared.Data;
 using GalbeRel.Stores;
 using GalbeRel.ViewModels;

@@ -1,4 +1,4 @@
-using GalbeRel.Shared.Data;
+using DALVIRA.Mobile.Shared.Data;
 using NorriMex.AppWebApi;
 
 namespace GalbeRel.Shared.ApiCalls

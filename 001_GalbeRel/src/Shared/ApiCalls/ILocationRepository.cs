@@ -1,4 +1,5 @@
 using NorriMex.AppWebApi;
+using Location = NorriMex.AppWebApi.Location;
 
 namespace GalbeRel.Shared.ApiCalls
 {

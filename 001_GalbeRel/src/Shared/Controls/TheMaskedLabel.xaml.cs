@@ -1,4 +1,4 @@
-using GalbeRel.Shared.Helpers;
+using DALVIRA.Mobile.Shared.Helpers;
 
 namespace GalbeRel.Shared.Controls;
 

@@ -1,7 +1,6 @@
 using GalbeRel.Controls;
 using GalbeRel.Helpers;
 using GalbeRel.Shared.ApiCalls;
-using GalbeRel.Shared.ApiCalls.Responses;
 using GalbeRel.Stores;
 using GalbeRel.ViewModels;
 using GalbeRel.Views.Login.Register;

@@ -1,7 +1,7 @@
-using System = global::System;
-
 namespace NorriMex.AppWebApi
 {
+    using System = global::System;
+
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "13.18.0.0 (NJsonSchema v10.8.0.0 (Newtonsoft.Json v11.0.0.0))")]
     public class ContractLetter
     {

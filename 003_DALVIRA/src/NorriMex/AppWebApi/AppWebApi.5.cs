@@ -263,5 +263,11 @@ namespace NorriMex.AppWebApi
 	
 		[Newtonsoft.Json.JsonPropertyAttribute("IsPayment", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
 		public bool? IsPayment { get; set; }
+	
+		[Newtonsoft.Json.JsonPropertyAttribute("IsNoteItem", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public bool IsNoteItem { get; set; }
+	
+		[Newtonsoft.Json.JsonPropertyAttribute("NoteText", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public string NoteText { get; set; }
 	}
 }

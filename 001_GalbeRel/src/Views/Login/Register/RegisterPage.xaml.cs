@@ -1,6 +1,4 @@
-using GalbeRel.Models;
 using GalbeRel.ViewModels;
-using GalbeRel.ViewModels.Account;
 
 namespace GalbeRel.Views.Login.Register;
 

@@ -137,7 +137,7 @@ namespace GalbeRel.Views.Login.Register
             {
                 SetProperty(ref _customerId, value, "CustomerId", async () =>
                 {
-                    if (CustomerId.Length > 0)
+                    if (CustomerId.Length > 0 && Branch != null)
                     {
                         if (await _customerRepository.IsCommercialCustomerAsync(CustomerId, Branch.DataLogical, _corpIdStore.CorpId))
                         {
@@ -216,13 +216,14 @@ namespace GalbeRel.Views.Login.Register
 
         protected virtual async Task SubmitAction(string email = "")
         {
-            var result = await _customerRepository.RegisterCustomerV2Async(
-                name: LastName,
-                corpId: _corpIdStore.CorpId,
-                periodId: int.Parse(AccountNumber),
-                customerId: CustomerId,
-                dataLogical: Branch.DataLogical,
-                email: email
+            _registrationEmail = email;
+            var result = await _customerRepository.RegisterAsync(
+                dataLogical: _corpIdStore.CorpId + Branch.DataLogical,
+                custId: CustomerId,
+                accountNumber: int.Parse(AccountNumber),
+                lastName: LastName,
+                email: email,
+                isReset: IsPasswordReset
             );
 
             switch (result)
@@ -242,6 +243,7 @@ namespace GalbeRel.Views.Login.Register
                     await loginAttempts();
                     break;
                 case RegisterCustomerV2Result.ListOfEmailsPrompt:
+                    _myAccountStore.RegistrationEmails = await _customerRepository.GetResetPasswordEmailsAsync(CustomerId, Branch.DataLogical, _corpIdStore.CorpId);
                     await BrilalinNavigation.Instance.PopModalAsync();
                     await promptListOfEmails(_myAccountStore.RegistrationEmails);
                     break;

@@ -1,14 +1,14 @@
 using GalbeRel.Helpers;
 using GalbeRel.Stores;
 using GalbeRel.ViewModels;
-using DALVIRA.Mobile.Shared.ApiCalls;
+using GalbeRel.Shared.ApiCalls;
 using NorriMex.AppWebApi;
 
 namespace GalbeRel.Views.Login.Register
 {
     public class ResetPasswordVM : RegisterVM
     {
-        public ResetPasswordVM(ICustomerRepository customerRepository, IAlertHelper alertHelper, INavigationHelper navigationHelper, IMyAccountStore myAccountStore, ICorpIdStore corpIdStore, IBranchesStore branchesStore) : base(customerRepository, alertHelper, navigationHelper, myAccountStore, corpIdStore, branchesStore)
+        public ResetPasswordVM(ICustomerRepository customerRepository, IMyAccountStore myAccountStore, ICorpIdStore corpIdStore, IBranchesStore branchesStore, ICompanyStore companyStore) : base(customerRepository, myAccountStore, corpIdStore, branchesStore, companyStore)
         {
             Title = "Reset Password";
         }

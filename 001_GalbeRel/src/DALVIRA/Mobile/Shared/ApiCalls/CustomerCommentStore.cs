@@ -1,3 +1,4 @@
+using GalbeRel.Shared.ApiCalls;
 using GalbeRel.Stores;
 using GalbeRel.ViewModels;
 using NorriMex.AppWebApi;
@@ -7,7 +8,7 @@ using System.Threading.Tasks;
 
 namespace DALVIRA.Mobile.Shared.ApiCalls
 {
-    public class CustomerCommentStore : BaseViewModel, ICustomerCommentStore
+    public class CustomerCommentStore : BaseViewModel, GalbeRel.Shared.ApiCalls.ICustomerCommentStore
     {
         private WebCustomerComment _customerComment;
         public ReplaySubject<WebCustomerComment> ItemSubject { get; } = new(1);

@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace DALVIRA.Mobile.Shared.Converters
 {

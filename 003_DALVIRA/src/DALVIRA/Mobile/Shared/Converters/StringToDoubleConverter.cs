@@ -1,7 +1,7 @@
 using System;
 using System.Globalization;
 using DALVIRA.Mobile.Shared.Helpers;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace DALVIRA.Mobile.Shared.Converters
 {

@@ -1,0 +1,10 @@
+namespace GalbeRel
+{
+    public partial class AppShell : Shell
+    {
+        public AppShell()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,257 @@
+// Stand-in for the phone's platform, written for this project: opens the app's window headless and lets a person or a test
+// look at the screen and use it (tap, type, pick, toggle, back, answer dialogs).
+using System.Globalization;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui.Controls.Internals;
+using Microsoft.Maui.Dispatching;
+
+namespace PhoneHost;
+
+/// <summary>An alert, action sheet or prompt waiting for its answer.</summary>
+public sealed class Dialog
+{
+    internal Func<string, bool> Resolve;
+
+    /// <summary>"alert", "sheet" or "prompt".</summary>
+    public string Kind { get; init; }
+    public string Title { get; init; }
+    public string Message { get; init; }
+    public string[] Buttons { get; init; }
+
+    public override string ToString() => $"{Kind}: {Title}{(string.IsNullOrEmpty(Message) ? "" : " | " + Message)} [{string.Join("] [", Buttons)}]";
+}
+
+/// <summary>The phone: runs a MAUI app on its own UI thread with the platform's part stood in.</summary>
+public sealed class Phone : IDisposable
+{
+    readonly Looper _looper;
+    readonly List<Dialog> _dialogs = new();
+
+    /// <summary>Where the phone writes what it does outside the screen (toasts, shares, e-mails, crashes).</summary>
+    public static Action<string> Output { get; set; } = Console.WriteLine;
+
+    /// <summary>Answers dialogs as they open: return the answer (button text, choice or prompt text), or null to leave it pending.</summary>
+    public Func<Dialog, string> AutoAnswer { get; set; }
+
+    public string DataFolder { get; }
+    public MauiApp MauiApp { get; private set; }
+    public Window Window { get; private set; }
+
+    Phone(string dataFolder)
+    {
+        DataFolder = Directory.CreateDirectory(dataFolder).FullName;
+        if (CultureInfo.CurrentCulture.Name == "")  // a phone always has a locale; a machine without one gets the dealer's
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("en-US");
+        _looper = new Looper(line => Output(line));
+    }
+
+    /// <summary>Builds the app with <paramref name="createApp"/> and opens its window. Preferences and files live in
+    /// <paramref name="dataFolder"/> (default ~/.galberel-phone).</summary>
+    public static Phone Start(Func<MauiApp> createApp, string dataFolder = null)
+    {
+        var phone = new Phone(dataFolder ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".galberel-phone"));
+        phone.Ui(() => phone.Open(createApp));
+        return phone;
+    }
+
+    bool Open(Func<MauiApp> createApp)
+    {
+        Essentials.Install(DataFolder, createApp.Method.DeclaringType.Assembly, _looper, line => Output(line));
+        DispatcherProvider.SetCurrent(_looper);
+        DependencyService.RegisterSingleton<IFontNamedSizeService>(new FontSizes());
+        CommunityToolkit.Maui.Alerts.Toast.Shown += OnToast;
+        MauiApp = createApp();
+        var services = new PlatformServices(MauiApp.Services, _looper, this);
+        var context = new MauiContext(services);
+        var platform = new PlatformApplication(services);
+        IPlatformApplication.Current = platform;
+        var app = (Application)MauiApp.Services.GetRequiredService<IApplication>();
+        platform.Application = app;
+        app.Handler = new StandInHandler(context);
+        Window = (Window)((IApplication)app).CreateWindow(new ActivationState(context));
+        Window.DescendantAdded += (_, e) => Attach(e.Element, context);
+        Window.Handler = new StandInHandler(context);
+        Attach(Window.Page, context);
+        ((IWindow)Window).Created();
+        ((IWindow)Window).Activated();
+        ((IWindow)Window).Resumed();
+        return true;
+    }
+
+    void OnToast(string text) => Output("[toast] " + text);
+
+    /// <summary>Gives each page of the window a stand-in handler (as the platform gives it a native view), and makes the
+    /// page of the shell's current content, as the platform does when it shows it.</summary>
+    void Attach(Element element, IMauiContext context)
+    {
+        if (element is Page { Handler: null } page) page.Handler = new StandInHandler(context);
+        if (element is Shell shell)
+        {
+            shell.PropertyChanged += (_, e) => { if (e.PropertyName is nameof(Shell.CurrentItem) or nameof(Shell.CurrentState)) ShowShellContent(shell); };
+            ShowShellContent(shell);
+        }
+        if (element is IVisualTreeElement tree)
+            foreach (var child in tree.GetVisualChildren().OfType<Element>()) Attach(child, context);
+    }
+
+    static void ShowShellContent(Shell shell)
+    {
+        if (shell.CurrentItem?.CurrentItem?.CurrentItem is IShellContentController content) content.GetOrCreateContent();
+    }
+
+    /// <summary>Runs <paramref name="func"/> on the UI thread and returns its result (a Task it returns runs on there).</summary>
+    public T Ui<T>(Func<T> func) => _looper.Invoke(func);
+
+    /// <summary>The page on top: the last modal page (or its navigation page's current page), else the shell's current page.</summary>
+    public Page CurrentPage => Ui(() =>
+    {
+        var page = Window.Navigation.ModalStack.LastOrDefault() ?? Window.Page;
+        while (true)
+        {
+            if (page is Shell shell && shell.CurrentPage != null) page = shell.CurrentPage;
+            else if (page is NavigationPage nav && nav.CurrentPage != null) page = nav.CurrentPage;
+            else return page;
+        }
+    });
+
+    Screen Look()
+    {
+        var modal = Window.Navigation.ModalStack.LastOrDefault();
+        return new Screen(modal ?? Window.Page, modal != null);
+    }
+
+    /// <summary>The screen as text: the page on top, then the dialogs waiting for an answer.</summary>
+    public string Render() => Ui(() => Look() + string.Concat(PendingDialogs.Select(d => "!! " + d + Environment.NewLine)));
+
+    /// <summary>Taps the first shown button, label, span, toolbar item, tab or list item whose text is (or contains) <paramref name="text"/>.</summary>
+    public Task Tap(string text) => Act(screen => screen.Find(text, l => l.Tap != null, l => [l.Text.Trim('(', ')', '[', ']', '<', '>')]).Tap());
+
+    /// <summary>Types into the entry whose placeholder, row or label before it is (or contains) <paramref name="field"/>.</summary>
+    public Task Type(string field, string text) => Act(screen =>
+    {
+        var input = (InputView)Control<InputView>(screen, field);
+        ((IView)input).IsFocused = true;
+        input.Text = text;
+        ((IView)input).IsFocused = false;
+    });
+
+    /// <summary>Picks <paramref name="item"/> in the picker whose title, row or label before it is (or contains) <paramref name="picker"/>.</summary>
+    public Task Pick(string picker, string item) => Act(screen =>
+    {
+        var control = (Picker)Control<Picker>(screen, picker);
+        var index = control.Items.IndexOf(control.Items.FirstOrDefault(i => string.Equals(i, item, StringComparison.OrdinalIgnoreCase))
+            ?? control.Items.FirstOrDefault(i => i.Contains(item, StringComparison.OrdinalIgnoreCase)));
+        control.SelectedIndex = index >= 0 ? index : throw new InvalidOperationException($"\"{item}\" is not in {string.Join(", ", control.Items)}.");
+    });
+
+    /// <summary>Flips the switch or check box whose row or label before it is (or contains) <paramref name="name"/>.</summary>
+    public Task Toggle(string name) => Act(screen =>
+    {
+        switch (Control<View>(screen, name, c => c is Switch or CheckBox))
+        {
+            case Switch toggle: toggle.IsToggled = !toggle.IsToggled; break;
+            case CheckBox box: box.IsChecked = !box.IsChecked; break;
+        }
+    });
+
+    static Element Control<T>(Screen screen, string name, Func<Element, bool> fits = null) =>
+        screen.Find(name, l => l.Control is T && (fits == null || fits(l.Control)), l => [l.Name, screen.Row(l), l.Label]).Control;
+
+    /// <summary>The back button: the page or shell may handle it; else the top popup or modal page closes.</summary>
+    public Task Back() => Act(_ =>
+    {
+        if (((IWindow)Window).BackButtonClicked()) return;
+        var modal = Window.Navigation.ModalStack.LastOrDefault();
+        if (modal is Mopups.Pages.PopupPage popup) Mopups.Services.MopupService.Instance.RemovePageAsync(popup);
+        else if (modal != null) Window.Navigation.PopModalAsync();
+        else Output("[back] the app goes to the background");
+    });
+
+    Task Act(Action<Screen> action)
+    {
+        try { Ui(() => { action(Look()); return true; }); }
+        catch (Exception e) { return Task.FromException(e); }
+        return Settle(TimeSpan.FromMilliseconds(100));
+    }
+
+    /// <summary>Dialogs waiting for an answer, oldest first.</summary>
+    public string[] PendingDialogs { get { lock (_dialogs) return _dialogs.Select(d => d.ToString()).ToArray(); } }
+
+    /// <summary>Answers the oldest dialog: a button's text (alert, action sheet) or the text typed (prompt; its cancel button's text cancels).</summary>
+    public void Answer(string answer)
+    {
+        lock (_dialogs)
+        {
+            var dialog = _dialogs.FirstOrDefault() ?? throw new InvalidOperationException("No dialog is open.");
+            if (!dialog.Resolve(answer)) throw new InvalidOperationException($"\"{answer}\" is not an answer to {dialog}.");
+            _dialogs.RemoveAt(0);
+        }
+    }
+
+    static bool Same(string a, string b) => a != null && string.Equals(a.Trim(), b?.Trim(), StringComparison.OrdinalIgnoreCase);
+
+    Task<T> Show<T>(Dialog dialog, TaskCompletionSource<T> done)
+    {
+        Output("[dialog] " + dialog);
+        if (AutoAnswer?.Invoke(dialog) is not { } answer || !dialog.Resolve(answer))
+            lock (_dialogs) _dialogs.Add(dialog);
+        return done.Task;
+    }
+
+    internal Task<bool> ShowAlert(Page page, AlertArguments args)
+    {
+        var done = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
+        return Show(new Dialog
+        {
+            Kind = "alert", Title = args.Title, Message = args.Message, Buttons = new[] { args.Accept, args.Cancel }.Where(b => b != null).ToArray(),
+            Resolve = a => Same(args.Accept, a) ? done.TrySetResult(true) : Same(args.Cancel, a) && done.TrySetResult(false),
+        }, done);
+    }
+
+    internal Task<string> ShowActionSheet(Page page, ActionSheetArguments args)
+    {
+        var done = new TaskCompletionSource<string>(TaskCreationOptions.RunContinuationsAsynchronously);
+        var buttons = new[] { args.Destruction }.Concat(args.Buttons ?? []).Append(args.Cancel).Where(b => b != null).ToArray();
+        return Show(new Dialog
+        {
+            Kind = "sheet", Title = args.Title, Buttons = buttons,
+            Resolve = a => buttons.FirstOrDefault(b => Same(b, a)) is { } chosen && done.TrySetResult(chosen),
+        }, done);
+    }
+
+    internal Task<string> ShowPrompt(Page page, PromptArguments args)
+    {
+        var done = new TaskCompletionSource<string>(TaskCreationOptions.RunContinuationsAsynchronously);
+        return Show(new Dialog
+        {
+            Kind = "prompt", Title = args.Title, Message = args.Message, Buttons = [args.Accept, args.Cancel],
+            Resolve = a => done.TrySetResult(Same(args.Cancel, a) ? null : a),
+        }, done);
+    }
+
+    /// <summary>Checks <paramref name="condition"/> on the UI thread until it holds (true) or <paramref name="timeout"/> passes (false).</summary>
+    public async Task<bool> WaitUntil(Func<bool> condition, TimeSpan timeout)
+    {
+        var end = DateTime.UtcNow + timeout;
+        while (!Ui(condition))
+        {
+            if (DateTime.UtcNow > end) return false;
+            await Task.Delay(25);
+        }
+        return true;
+    }
+
+    /// <summary>Waits until the UI thread has had nothing to do for <paramref name="quiet"/>, or a dialog waits, at most <paramref name="timeout"/> (10 s).</summary>
+    public async Task Settle(TimeSpan quiet, TimeSpan? timeout = null)
+    {
+        var end = DateTime.UtcNow + (timeout ?? TimeSpan.FromSeconds(10));
+        while (DateTime.UtcNow < end && PendingDialogs.Length == 0 && !(_looper.Idle && Environment.TickCount64 - _looper.LastBusy >= quiet.TotalMilliseconds))
+            await Task.Delay(25);
+    }
+
+    public void Dispose()
+    {
+        CommunityToolkit.Maui.Alerts.Toast.Shown -= OnToast;
+        _looper.Stop();
+    }
+}
