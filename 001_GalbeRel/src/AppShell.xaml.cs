@@ -5,6 +5,16 @@ namespace GalbeRel
         public AppShell()
         {
             InitializeComponent();
+
+            // home
+
+            // contact us and service
+
+            // payments
+
+            // transactions
+
+            // settings
         }
     }
 }

@@ -61,6 +61,16 @@ namespace GalbeRel.ViewModels
             container.Register<IWebFeaturesStore, WebFeaturesStore>().AsSingleton();
             container.Register<ICustomerCommentStore, DALVIRA.Mobile.Shared.ApiCalls.CustomerCommentStore>().AsSingleton();
 
+            // home
+
+            // contact us and service
+
+            // payments
+
+            // transactions
+
+            // customer search and settings
+
             _container = container;
         }
 
