@@ -4,6 +4,8 @@ using Microsoft.Maui.Handlers;
 using Microsoft.Maui.Hosting;
 using GalbeRel.ViewModels;
 using Telerik.Maui.Controls.Compatibility;
+using CommunityToolkit.Maui;
+using Mopups.Hosting;
 
 #if ANDROID
 using Android.Content.Res;
@@ -39,6 +41,9 @@ public static class MauiProgram
 
         var builder = MauiApp.CreateBuilder();
         builder.UseMauiApp<App>()
+            .UseMauiCommunityToolkit()
+            .ConfigureMopups()
+            .UseTelerik()
             .ConfigureFonts(fonts =>
             {
                 fonts.AddFont("OpenSans-Regular.ttf", "OpenSansRegular");

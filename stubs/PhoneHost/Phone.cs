@@ -1,6 +1,7 @@
 // Stand-in for the phone's platform, written for this project: opens the app's window headless and lets a person or a test
 // look at the screen and use it (tap, type, pick, toggle, back, answer dialogs).
 using System.Globalization;
+using System.Reflection;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls.Internals;
 using Microsoft.Maui.Dispatching;
@@ -124,15 +125,18 @@ public sealed class Phone : IDisposable
     public string Render() => Ui(() => Look() + string.Concat(PendingDialogs.Select(d => "!! " + d + Environment.NewLine)));
 
     /// <summary>Taps the first shown button, label, span, toolbar item, tab or list item whose text is (or contains) <paramref name="text"/>.</summary>
-    public Task Tap(string text) => Act(screen => screen.Find(text, l => l.Tap != null, l => [l.Text.Trim('(', ')', '[', ']', '<', '>')]).Tap());
+    public Task Tap(string text) => Act(screen => screen.Find(text, l => l.Tap != null, l => [l.Text.Trim('(', ')', '[', ']', '<', '>')]).Tap);
 
     /// <summary>Types into the entry whose placeholder, row or label before it is (or contains) <paramref name="field"/>.</summary>
     public Task Type(string field, string text) => Act(screen =>
     {
         var input = (InputView)Control<InputView>(screen, field);
-        ((IView)input).IsFocused = true;
-        input.Text = text;
-        ((IView)input).IsFocused = false;
+        return () =>
+        {
+            ((IView)input).IsFocused = true;
+            input.Text = text.Length > input.MaxLength ? text[..input.MaxLength] : text;
+            ((IView)input).IsFocused = false;
+        };
     });
 
     /// <summary>Picks <paramref name="item"/> in the picker whose title, row or label before it is (or contains) <paramref name="picker"/>.</summary>
@@ -141,24 +145,22 @@ public sealed class Phone : IDisposable
         var control = (Picker)Control<Picker>(screen, picker);
         var index = control.Items.IndexOf(control.Items.FirstOrDefault(i => string.Equals(i, item, StringComparison.OrdinalIgnoreCase))
             ?? control.Items.FirstOrDefault(i => i.Contains(item, StringComparison.OrdinalIgnoreCase)));
-        control.SelectedIndex = index >= 0 ? index : throw new InvalidOperationException($"\"{item}\" is not in {string.Join(", ", control.Items)}.");
+        if (index < 0) throw new InvalidOperationException($"\"{item}\" is not in {string.Join(", ", control.Items)}.");
+        return () => control.SelectedIndex = index;
     });
 
     /// <summary>Flips the switch or check box whose row or label before it is (or contains) <paramref name="name"/>.</summary>
-    public Task Toggle(string name) => Act(screen =>
+    public Task Toggle(string name) => Act(screen => Control<View>(screen, name, c => c is Switch or CheckBox) switch
     {
-        switch (Control<View>(screen, name, c => c is Switch or CheckBox))
-        {
-            case Switch toggle: toggle.IsToggled = !toggle.IsToggled; break;
-            case CheckBox box: box.IsChecked = !box.IsChecked; break;
-        }
+        Switch toggle => () => toggle.IsToggled = !toggle.IsToggled,
+        var box => () => ((CheckBox)box).IsChecked = !((CheckBox)box).IsChecked,
     });
 
     static Element Control<T>(Screen screen, string name, Func<Element, bool> fits = null) =>
         screen.Find(name, l => l.Control is T && (fits == null || fits(l.Control)), l => [l.Name, screen.Row(l), l.Label]).Control;
 
     /// <summary>The back button: the page or shell may handle it; else the top popup or modal page closes.</summary>
-    public Task Back() => Act(_ =>
+    public Task Back() => Act(_ => () =>
     {
         if (((IWindow)Window).BackButtonClicked()) return;
         var modal = Window.Navigation.ModalStack.LastOrDefault();
@@ -167,9 +169,20 @@ public sealed class Phone : IDisposable
         else Output("[back] the app goes to the background");
     });
 
-    Task Act(Action<Screen> action)
+    /// <summary>Finds what to touch on the screen (an InvalidOperationException when nothing fits), touches it, and waits
+    /// a moment. What the app throws while handling the touch is printed as a crash, as the UI thread does.</summary>
+    Task Act(Func<Screen, Action> find)
     {
-        try { Ui(() => { action(Look()); return true; }); }
+        try
+        {
+            Ui(() =>
+            {
+                var touch = find(Look());
+                try { touch(); }
+                catch (Exception e) { Output("[crash] " + (e is TargetInvocationException { InnerException: { } inner } ? inner : e)); }
+                return true;
+            });
+        }
         catch (Exception e) { return Task.FromException(e); }
         return Settle(TimeSpan.FromMilliseconds(100));
     }
@@ -190,43 +203,24 @@ public sealed class Phone : IDisposable
 
     static bool Same(string a, string b) => a != null && string.Equals(a.Trim(), b?.Trim(), StringComparison.OrdinalIgnoreCase);
 
-    Task<T> Show<T>(Dialog dialog, TaskCompletionSource<T> done)
+    internal Task<bool> ShowAlert(Page page, AlertArguments a) => Show("alert", a.Title, a.Message, [a.Accept, a.Cancel], b => b == a.Accept);
+    internal Task<string> ShowActionSheet(Page page, ActionSheetArguments a) => Show("sheet", a.Title, null, [a.Destruction, .. a.Buttons ?? [], a.Cancel], b => b);
+    internal Task<string> ShowPrompt(Page page, PromptArguments a) => Show("prompt", a.Title, a.Message, [a.Accept, a.Cancel], t => Same(a.Cancel, t) ? null : t, typed: true);
+
+    /// <summary>Opens a dialog; an answer is one of its buttons, or for a prompt the text typed.</summary>
+    Task<T> Show<T>(string kind, string title, string message, string[] buttons, Func<string, T> result, bool typed = false)
     {
+        var done = new TaskCompletionSource<T>(TaskCreationOptions.RunContinuationsAsynchronously);
+        buttons = buttons.Where(b => b != null).ToArray();
+        var dialog = new Dialog
+        {
+            Kind = kind, Title = title, Message = message, Buttons = buttons,
+            Resolve = answer => (typed ? answer : buttons.FirstOrDefault(b => Same(b, answer))) is { } chosen && done.TrySetResult(result(chosen)),
+        };
         Output("[dialog] " + dialog);
-        if (AutoAnswer?.Invoke(dialog) is not { } answer || !dialog.Resolve(answer))
+        if (AutoAnswer?.Invoke(dialog) is not { } auto || !dialog.Resolve(auto))
             lock (_dialogs) _dialogs.Add(dialog);
         return done.Task;
-    }
-
-    internal Task<bool> ShowAlert(Page page, AlertArguments args)
-    {
-        var done = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
-        return Show(new Dialog
-        {
-            Kind = "alert", Title = args.Title, Message = args.Message, Buttons = new[] { args.Accept, args.Cancel }.Where(b => b != null).ToArray(),
-            Resolve = a => Same(args.Accept, a) ? done.TrySetResult(true) : Same(args.Cancel, a) && done.TrySetResult(false),
-        }, done);
-    }
-
-    internal Task<string> ShowActionSheet(Page page, ActionSheetArguments args)
-    {
-        var done = new TaskCompletionSource<string>(TaskCreationOptions.RunContinuationsAsynchronously);
-        var buttons = new[] { args.Destruction }.Concat(args.Buttons ?? []).Append(args.Cancel).Where(b => b != null).ToArray();
-        return Show(new Dialog
-        {
-            Kind = "sheet", Title = args.Title, Buttons = buttons,
-            Resolve = a => buttons.FirstOrDefault(b => Same(b, a)) is { } chosen && done.TrySetResult(chosen),
-        }, done);
-    }
-
-    internal Task<string> ShowPrompt(Page page, PromptArguments args)
-    {
-        var done = new TaskCompletionSource<string>(TaskCreationOptions.RunContinuationsAsynchronously);
-        return Show(new Dialog
-        {
-            Kind = "prompt", Title = args.Title, Message = args.Message, Buttons = [args.Accept, args.Cancel],
-            Resolve = a => done.TrySetResult(Same(args.Cancel, a) ? null : a),
-        }, done);
     }
 
     /// <summary>Checks <paramref name="condition"/> on the UI thread until it holds (true) or <paramref name="timeout"/> passes (false).</summary>

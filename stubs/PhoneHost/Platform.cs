@@ -14,7 +14,7 @@ sealed class Looper : SynchronizationContext, IDispatcher, IDispatcherProvider
     readonly BlockingCollection<Action> _queue = new();
     readonly Thread _thread;
     readonly Action<string> _log;
-    int _running;
+    volatile bool _running;
 
     public Looper(Action<string> log)
     {
@@ -25,24 +25,24 @@ sealed class Looper : SynchronizationContext, IDispatcher, IDispatcherProvider
 
     /// <summary>When the last piece of work ended (Environment.TickCount64).</summary>
     public long LastBusy { get; private set; } = Environment.TickCount64;
-    public bool Idle => _queue.Count == 0 && _running == 0;
+    public bool Idle => _queue.Count == 0 && !_running;
 
     void Run()
     {
         SetSynchronizationContext(this);
         foreach (var work in _queue.GetConsumingEnumerable())
         {
-            _running = 1;
+            _running = true;
             try { work(); }
             catch (Exception e) { _log("[crash] " + e); }
-            _running = 0;
+            _running = false;
             LastBusy = Environment.TickCount64;
         }
     }
 
     public void Stop() => _queue.CompleteAdding();
 
-    /// <summary>Runs <paramref name="func"/> on the UI thread and waits for it (and for the task it returns).</summary>
+    /// <summary>Runs <paramref name="func"/> on the UI thread, waits for it and returns its result.</summary>
     public T Invoke<T>(Func<T> func)
     {
         if (!IsDispatchRequired) return func();
@@ -73,6 +73,7 @@ sealed class Looper : SynchronizationContext, IDispatcher, IDispatcherProvider
         public bool IsRepeating { get; set; } = true;
         public bool IsRunning => _timer != null;
         public event EventHandler Tick;
+        public void Stop() { _timer?.Dispose(); _timer = null; }
 
         public void Start()
         {
@@ -84,8 +85,6 @@ sealed class Looper : SynchronizationContext, IDispatcher, IDispatcherProvider
                 Tick?.Invoke(this, EventArgs.Empty);
             }), null, Interval, IsRepeating ? Interval : Timeout.InfiniteTimeSpan);
         }
-
-        public void Stop() { _timer?.Dispose(); _timer = null; }
     }
 }
 

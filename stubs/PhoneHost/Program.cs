@@ -7,6 +7,7 @@ await phone.Settle(TimeSpan.FromMilliseconds(500));
 Console.Write(phone.Render());
 while (Console.ReadLine() is { } input && input.Trim() != "quit")
 {
+    if (Console.IsInputRedirected) Console.WriteLine("> " + input);
     var command = input.Trim().Split(' ', 2);
     var rest = command.Length > 1 ? command[1].Trim() : "";
     var pair = rest.Split('=', 2, StringSplitOptions.TrimEntries);

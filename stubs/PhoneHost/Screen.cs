@@ -2,7 +2,6 @@
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text;
-using System.Windows.Input;
 
 namespace PhoneHost;
 
@@ -48,7 +47,10 @@ sealed class Screen
         {
             Add("tabs:");
             foreach (var section in tabs.Items.Where(s => s.IsVisible))
-                Add(section == tabs.CurrentItem ? $"<{section.Title}>" : section.Title, () => tabs.CurrentItem = section).Joined = true;
+            {
+                var name = string.IsNullOrEmpty(section.Title) ? section.Route : section.Title;
+                Add(section == tabs.CurrentItem ? $"<{name}>" : name, () => tabs.CurrentItem = section).Joined = true;
+            }
         }
         Walk(top, null);
         if (top is Mopups.Pages.PopupPage popup) Add("(outside the popup)", () => popup.SendBackgroundClick());
@@ -190,17 +192,11 @@ sealed class Screen
         else if (!items.SelectedItems.Remove(item)) items.SelectedItems.Add(item);
     }
 
-    /// <summary>What touching this element does: its tap gesture, or the Command of a behavior on it.</summary>
-    static Action TapOf(Element element)
-    {
-        if (element is not View view) return null;
-        if (view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { } gesture)
-            return () => SendTapped.Invoke(gesture, [view, null]);
-        foreach (var behavior in view.Behaviors)
-            if (behavior.GetType().GetProperty("Command")?.GetValue(behavior) is ICommand command)
-                return () => command.Execute(behavior.GetType().GetProperty("CommandParameter")?.GetValue(behavior));
-        return null;
-    }
+    /// <summary>What touching this element does: its tap gestures (TouchBehavior adds one), as the platform sends them.</summary>
+    static Action TapOf(Element element) =>
+        element is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList() is { Count: > 0 } gestures
+            ? () => gestures.ForEach(g => SendTapped.Invoke(g, [view, null]))
+            : null;
 
     /// <summary>The first shown line matching <paramref name="text"/> (whole text first, then part of it) that fits.</summary>
     public Line Find(string text, Func<Line, bool> fits, Func<Line, IEnumerable<string>> names)

@@ -108,7 +108,7 @@ namespace GalbeRel.ViewModels
                     _errors.Remove(key);
                 else
                     _errors[key] = value;
-                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("Item[]"));
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("Item"));
             }
         }
 
@@ -119,7 +119,7 @@ namespace GalbeRel.ViewModels
                 foreach (var member in result.MemberNames.DefaultIfEmpty(string.Empty))
                     if (!_errors.ContainsKey(member))
                         _errors[member] = result.ErrorMessage;
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("Item[]"));
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("Item"));
         }
     }
 }

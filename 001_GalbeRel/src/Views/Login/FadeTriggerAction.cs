@@ -12,11 +12,11 @@ public class FadeTriggerAction : TriggerAction<VisualElement>
     {
         if (sender is PasswordEntry element)
         {
-            _fromColor = element.PlaceholderColor;
+            _fromColor = element.PlaceholderColor ?? Colors.Gray;
         }
         else if (sender is Entry entry)
         {
-            _fromColor = entry.PlaceholderColor;
+            _fromColor = entry.PlaceholderColor ?? Colors.Gray;
         }
 
         Animation animation = new Animation(
