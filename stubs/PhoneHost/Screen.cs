@@ -103,6 +103,9 @@ sealed class Screen
             case CheckBox box:
                 Control(Add(box.IsChecked ? "[x]" : "[ ]"), box, null);
                 break;
+            case RadioButton radio:
+                Add($"({(radio.IsChecked ? "*" : " ")}) {radio.Content}", () => radio.IsChecked = true);
+                break;
             case ActivityIndicator busy:
                 if (busy.IsRunning) Add("(busy…)");
                 break;
