@@ -1,7 +1,7 @@
 using System;
 
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using DALVIRA.Mobile.Shared.Models;
 using DALVIRA.Mobile.Shared.ApiCalls;
 using GalbeRel.ViewModels;

@@ -24,7 +24,7 @@ public partial class NeedsEmailPopupView : ContentView, IPopupContent, IPopupClo
         var store = ViewModelLocator.Resolve<IContactsStore>();
         PART_ExistingContacts.ItemsSource = store.Items;
 
-        if(store.Items.Count() > 0)
+        if(store.Items?.Any() == true)
         {
             PART_btnExistingContact.IsVisible = true;
         }

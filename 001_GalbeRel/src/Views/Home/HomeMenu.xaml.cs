@@ -1,7 +1,6 @@
 using CommunityToolkit.Maui.Views;
 using GalbeRel.Commands;
 using GalbeRel.Helpers;
-using GalbeRel.Resources.Localization;
 using NorriMex.AppWebApi;
 
 namespace GalbeRel.Views.Home;

@@ -28,8 +28,8 @@ namespace GalbeRel.Views.Home
 
             var measuredLabel = label.Measure(containerWidth, double.PositiveInfinity);
 
-            TextHeight = measuredLabel.Request.Height;
-            TextWidth = measuredLabel.Request.Width;
+            TextHeight = measuredLabel.Height;
+            TextWidth = measuredLabel.Width;
         }
 
         public double FontSize { get; private set; }
@@ -84,7 +84,6 @@ namespace GalbeRel.Views.Home
             try
             {
                 subcribeToStores();
-                trySetCustIdGlobal();
             }
             catch (Exception ex)
             {
@@ -225,6 +224,7 @@ namespace GalbeRel.Views.Home
                 c =>
                 {
                     Customer = c;
+                    trySetCustIdGlobal();
                     BalanceLabelText = c.IsBudget ?? false ? "Budget Amount Due" : "Amount Due";
                     IsAccountStatusVisible = App.Current.IsEmployee && Customer.AcctStatVisibility == true;
                     UpdateEquipmentVisibility();
@@ -326,6 +326,8 @@ namespace GalbeRel.Views.Home
 
         private string getAddress()
         {
+            if (Customer == null) return null;
+
             string address = (Customer.Addr1 ?? Customer.Addr2) + " " + Customer.City + " " + Customer.Zip + " " + Customer.State;
 
             return address;

@@ -100,7 +100,7 @@ namespace GalbeRel.Views.Home
             if (!ShowTapToLoad)
             {
                 EstimatedPercent = location.EstimatedPercent.GetValueOrDefault() * .01;
-                IsLocationWillCall = Location.LocationTypeDescription.Contains("(WC") && EstimatedPercent == 0;
+                IsLocationWillCall = Location.LocationTypeDescription?.Contains("(WC") == true && EstimatedPercent == 0;
             }
 
             setTank();
