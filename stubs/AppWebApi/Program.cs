@@ -62,7 +62,7 @@ public static class AppWebApiServer
 
         // Contract, Equipment, Location, States
         Map("Contract/GetContractsByCustomerWeb", r => List(r.Cust("branchCustId"), "Contracts"));
-        Map("Equipment/GetWebEquipmentByCustId", r => List(r.Cust("custId"), "Equipment"));
+        Map("Equipment/GetWebEquipmentByCustId", r => r.St.Equipment(r.Cust("custId")));
         Map("Location/GetWebLocationListItemsByCustId", r => List(r.Cust("branchCustId"), "Locations"));
         Map("Location/GetLocation", r => r.St.Location(r.Cust("branchCustId"), r.QI("locId")));
         Map("Location/GetLocationDescriptions", r => r.St.Seed["LocationDescriptions"]);

@@ -312,6 +312,14 @@ public sealed class ApiStore
             && (string.IsNullOrEmpty(branchNo) || S(Cust(r), "BranchNo")?.TrimStart('0') == branchNo) && Match(r)));
     }
 
+    /// <summary>The customer's equipment, each with the location it stands at.</summary>
+    public IEnumerable<JsonNode> Equipment(JsonObject rec) => Items(rec, "Equipment").Select(e =>
+    {
+        var o = (JsonObject)Clean(e);
+        if (Items(rec, "Locations").FirstOrDefault(l => I(l, "Loc") == I(e, "Loc")) is JsonObject l) o["Location"] = Clean(l);
+        return o;
+    }).ToList();
+
     public JsonObject Location(JsonObject rec, int loc) =>
         Items(rec, "Locations").FirstOrDefault(l => I(l, "Loc") == loc) ?? throw new ApiError(404, $"Location {loc} was not found for customer {S(Cust(rec), "CustId")}.");
 

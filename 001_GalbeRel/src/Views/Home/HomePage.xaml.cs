@@ -271,6 +271,7 @@ namespace GalbeRel.Views.Home
 
 			PART_SearchGlass = new ToolbarItem
 			{
+				Text = "Search",
 				IconImageSource = new FontImageSource { FontFamily = "MaterialRegular", Glyph = "\uE8B6" }
 			};
 			PART_SearchGlass.Clicked += SearchGlass_Clicked;
@@ -278,6 +279,7 @@ namespace GalbeRel.Views.Home
 
 			PART_UserMenuIcon = new ToolbarItem
 			{
+				Text = "Menu",
 				IconImageSource = new FontImageSource { FontFamily = "MaterialRegular", Glyph = "\uE853" }
 			};
 			PART_UserMenuIcon.Clicked += userMenuClicked;
