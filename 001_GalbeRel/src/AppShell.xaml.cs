@@ -13,6 +13,11 @@ namespace GalbeRel
             // payments
 
             // transactions
+            Routing.RegisterRoute("paymenttransactionsview", typeof(Views.Transactions.PaymentTransactionsPage));
+            Routing.RegisterRoute("historytransactionsview", typeof(Views.Transactions.HistoryTransactionsPage));
+            Routing.RegisterRoute("cardpaymenttransactionsview", typeof(Views.Transactions.CardPaymentTransactionsPage));
+            Routing.RegisterRoute("cardhistorytransactionsview", typeof(Views.Transactions.CardHistoryTransactionsPage));
+            Routing.RegisterRoute("cardnotesdetailview", typeof(Views.Transactions.NotesCard.CardNotesDetailPage));
 
             // settings
         }

@@ -68,6 +68,8 @@ namespace GalbeRel.ViewModels
             // payments
 
             // transactions
+            container.Register<Views.Transactions.ITransactionSubMenuHelper, Views.Transactions.TransactionSubMenuHelper>();
+            container.Register<Views.Transactions.ITransactionExportHelper, Views.Transactions.TransactionExportHelper>();
 
             // customer search and settings
 

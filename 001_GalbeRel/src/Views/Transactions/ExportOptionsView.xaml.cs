@@ -2,8 +2,7 @@ using GalbeRel.Controls;
 using System.Threading.Tasks;
 using System.Threading;
 
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace GalbeRel.Views.Transactions {
     [XamlCompilation(XamlCompilationOptions.Compile)]

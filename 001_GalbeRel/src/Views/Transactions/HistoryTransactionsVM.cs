@@ -1,11 +1,8 @@
 using GalbeRel.Helpers;
-using GalbeRel.Resources.Strings;
 using GalbeRel.Shared.ApiCalls;
 using GalbeRel.Stores;
-using GalbeRel.Utilities;
 using GalbeRel.ViewModels;
 using RalleTra.Shared.Controls;
-using RalleTra.Utilities.Excel;
 
 using GalbeRel.Shared;
 

@@ -1,10 +1,9 @@
 using System;
 using System.Globalization;
-using Xamarin.Forms;
 
 namespace GalbeRel.Views.Transactions
 {
-    public class TransactionCardConverter : IValueConverter
+    public class TransactionTranVisibilityConverter : IValueConverter
     {
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {

@@ -1,10 +1,9 @@
 using GalbeRel.Helpers;
-using GalbeRel.Views.Transactions;
+using GalbeRel.Views.Transactions.TransactionsSubMenu;
 using NorriMex.AppWebApi;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Xamarin.Essentials;
 
 namespace GalbeRel.Views.Transactions
 {

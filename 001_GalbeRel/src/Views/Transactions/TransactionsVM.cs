@@ -4,16 +4,14 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using ObservableExtensions = System.ObservableExtensions;
-using Xamarin.Forms;
-using DALVIRA.Mobile.Shared.ApiCalls;
+using GalbeRel.Shared.ApiCalls;
 using GalbeRel.Helpers;
 using GalbeRel.Stores;
 using GalbeRel.ViewModels;
 using GalbeRel.Views.Transactions;
 using NorriMex.AppWebApi;
-using Xamarin.CommunityToolkit.ObjectModel;
+using RalleTra.Shared.Controls;
 using Newtonsoft.Json;
-using IAsyncCommand = Xamarin.CommunityToolkit.ObjectModel.IAsyncCommand;
 
 namespace GalbeRel.Views.Transactions
 {
@@ -35,17 +33,24 @@ namespace GalbeRel.Views.Transactions
         private readonly IHistoryRepository _historyRepository;
         private readonly INavigationHelper _navigationHelper;
         private readonly ITransactionExportHelper _transactionExportHelper;
+        private readonly ITransactionSubMenuHelper _transactionSubMenuHelper;
         private string _branchCustId = "";
         private string _transactionsJson =  "";
         private bool _listVisibility = true;
         private string _busyMessage = string.Empty;
+        private bool _isToolbarPickerVisible;
+        private string _selectedNotesOptionPickerValue = TRANSACTIONS_ONLY;
+        private const string ALL = "All";
+        private const string TRANSACTIONS_ONLY = "Transactions";
+        private const string NOTES_ONLY = "Notes";
 
-        public TransactionsVM(ICustomerStore customerStore, IHistoryRepository historyRepository, INavigationHelper navigationHelper, ITransactionExportHelper transactionExportHelper)
+        public TransactionsVM(ICustomerStore customerStore, IHistoryRepository historyRepository, INavigationHelper navigationHelper, ITransactionExportHelper transactionExportHelper, ITransactionSubMenuHelper transactionSubMenuHelper)
         {
             _customerStore = customerStore;
             _historyRepository = historyRepository;
             _navigationHelper = navigationHelper;
             _transactionExportHelper = transactionExportHelper;
+            _transactionSubMenuHelper = transactionSubMenuHelper;
             init();
         }
 
@@ -61,7 +66,8 @@ namespace GalbeRel.Views.Transactions
                     {
                         IsBusy = true;
                         _branchCustId = c.BranchCustId;
-                        Transactions = await _historyRepository.GetRecentHistoryAsync(_branchCustId, 100);
+                        IsToolbarPickerVisible = App.Current.IsEmployee;
+                        Transactions = await _historyRepository.GetRecentHistoryAsync(_branchCustId, 100, getNotesOption());
                         _transactionsJson = JsonConvert.SerializeObject(Transactions);
                         _originalTransactions = JsonConvert.DeserializeObject<IEnumerable<WebTransaction>>(_transactionsJson);
                     }
@@ -127,7 +133,11 @@ namespace GalbeRel.Views.Transactions
                 string transObjectString = JsonConvert.SerializeObject(transaction);
                 transObjectString = Uri.EscapeDataString(transObjectString);
 
-                if (transaction.Tran == "6" || transaction.Tran == "7") // Payment Transactions
+                if (transaction.IsNoteItem)
+                {
+                    await _navigationHelper.GoToAsync("cardnotesdetailview?transactionjson=" + transObjectString);
+                }
+                else if (transaction.Tran == "6" || transaction.Tran == "7") // Payment Transactions
                 {
                     await _navigationHelper.GoToAsync("paymenttransactionsview?transactionjson=" + transObjectString);
                 }
@@ -156,7 +166,11 @@ namespace GalbeRel.Views.Transactions
                 string transObjectString = JsonConvert.SerializeObject(transaction);
                 transObjectString = Uri.EscapeDataString(transObjectString);
 
-                if (transaction.Tran == "6" || transaction.Tran == "7") // Payment Transactions
+                if (transaction.IsNoteItem)
+                {
+                    await _navigationHelper.GoToAsync("cardnotesdetailview?transactionjson=" + transObjectString);
+                }
+                else if (transaction.Tran == "6" || transaction.Tran == "7") // Payment Transactions
                 {
                     await _navigationHelper.GoToAsync("cardpaymenttransactionsview?transactionjson=" + transObjectString);
                 }
@@ -171,13 +185,13 @@ namespace GalbeRel.Views.Transactions
             IsBusy = false;
         }
 
-        public bool DataGridVisibility
+        public bool IsDataGridVisible
         {
             get => _gridVisibility;
             set => SetProperty(ref _gridVisibility, value);
         }
 
-        public bool ListVisibility
+        public bool IsCardListVisible
         {
             get => _listVisibility;
             set => SetProperty(ref _listVisibility, value);
@@ -194,7 +208,7 @@ namespace GalbeRel.Views.Transactions
             {
                 if (_searchCommand == null)
                 {
-                    _searchCommand = new Xamarin.CommunityToolkit.ObjectModel.AsyncCommand<string>(x => searchAction(x));
+                    _searchCommand = new AsyncCommand<string>(x => searchAction(x));
                 }
 
                 return _searchCommand;
@@ -258,18 +272,78 @@ namespace GalbeRel.Views.Transactions
         private void changeVisibility()
         {
             IsBusy = true;
-            DataGridVisibility = !DataGridVisibility;
-            ListVisibility = !ListVisibility;
+            IsDataGridVisible = !IsDataGridVisible;
+            IsCardListVisible = !IsCardListVisible;
             IsBusy = false;
         }
         
+        public bool IsToolbarPickerVisible
+        {
+            get => _isToolbarPickerVisible;
+            set => SetProperty(ref _isToolbarPickerVisible, value);
+        }
+
+        public IList<string> TransactionsPicklistOptions { get; } = new List<string> { TRANSACTIONS_ONLY, NOTES_ONLY, ALL };
+
+        public string SelectedNotesOptionPickerValue
+        {
+            get => _selectedNotesOptionPickerValue;
+            set => SetProperty(ref _selectedNotesOptionPickerValue, value);
+        }
+
+        private NotesOption getNotesOption()
+        {
+            switch (SelectedNotesOptionPickerValue)
+            {
+                case ALL:
+                    return NotesOption._0;
+                case NOTES_ONLY:
+                    return NotesOption._2;
+                default:
+                    return NotesOption._1;
+            }
+        }
+
+        public async Task FilterBy()
+        {
+            if (string.IsNullOrEmpty(_branchCustId))
+            {
+                return;
+            }
+
+            IsBusy = true;
+            BusyMessage = GETTING_HISTORY;
+            try
+            {
+                Transactions = await _historyRepository.GetRecentHistoryAsync(_branchCustId, 100, getNotesOption());
+                _transactionsJson = JsonConvert.SerializeObject(Transactions);
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.LogError(e.ToString());
+            }
+            finally
+            {
+                IsBusy = false;
+            }
+        }
+
+        public async Task ShowMoreAsync()
+        {
+            var response = await _transactionSubMenuHelper.ExportTransactionsAsync(Transactions);
+            if (response.IsToggleViewSelected)
+            {
+                changeVisibility();
+            }
+        }
+
         public IAsyncCommand ShareCommand
         {
             get
             {
                 if (_shareCommand == null)
                 {
-                    _shareCommand = new Xamarin.CommunityToolkit.ObjectModel.AsyncCommand(() => shareAsync(), allowsMultipleExecutions: false);
+                    _shareCommand = new AsyncCommand(() => shareAsync());
                 }
 
                 return _shareCommand;

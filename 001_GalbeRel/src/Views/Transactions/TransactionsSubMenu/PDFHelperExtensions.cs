@@ -8,6 +8,10 @@ using Telerik.Windows.Documents.Fixed.Model.Editing.Collections;
 using Telerik.Windows.Documents.Fixed.Model.Editing.Flow;
 using Telerik.Windows.Documents.Fixed.Model.Editing.Tables;
 using Telerik.Windows.Documents.Model;
+using HorizontalAlignment = Telerik.Windows.Documents.Fixed.Model.Editing.Flow.HorizontalAlignment;
+using FontWeights = Telerik.Documents.Core.Fonts.FontWeights;
+using Size = Telerik.Documents.Primitives.Size;
+using Thickness = Telerik.Documents.Primitives.Thickness;
 
 namespace GalbeRel.Views.Transactions.TransactionsSubMenu;
 
@@ -32,52 +36,52 @@ public static class PDFHelperExtensions
     public static void AddTransactionDetailRow(this TableRowCollection tableRowCollection, WebTransaction item)
     {
         TableRow row = tableRowCollection.AddTableRow();
-        row.AddDetailCell(item.Date.GetValueOrDefault().ToString("MM/dd/yyyy"), HorizontalAlignment.Right);
+        row.AddDetailCell(item.Date.GetValueOrDefault().ToString("MM/dd/yyyy"), HorizontalAlignment.Center);
         row.AddDetailCell(item.RefNo, HorizontalAlignment.Left);
         row.AddDetailCell(item.Desc);
-        row.AddDetailCell(item.Type ?? "", HorizontalAlignment.Right);
-        row.AddDetailCell(item.Loc.ToString(), HorizontalAlignment.Center);
-        row.AddDetailCell(item.SaleType ?? "", HorizontalAlignment.Right);
-        row.AddDetailCell(item.Qty.GetValueOrDefault().ToString("N2"), HorizontalAlignment.Center);
-        row.AddDetailCell(item.UnitPrice.GetValueOrDefault().ToString("N5"), HorizontalAlignment.Center);
-        row.AddDetailCell(item.PriceTotal.GetValueOrDefault().ToString("N2"), HorizontalAlignment.Center);
+        row.AddDetailCell(item.Type ?? "", HorizontalAlignment.Center);
+        row.AddDetailCell(item.Loc.ToString(), HorizontalAlignment.Right);
+        row.AddDetailCell(item.SaleType ?? "", HorizontalAlignment.Center);
+        row.AddDetailCell(item.Qty.GetValueOrDefault().ToString("N2"), HorizontalAlignment.Right);
+        row.AddDetailCell(item.UnitPrice.GetValueOrDefault().ToString("N5"), HorizontalAlignment.Right);
+        row.AddDetailCell(item.PriceTotal.GetValueOrDefault().ToString("N2"), HorizontalAlignment.Right);
         _useAlternateColor = !_useAlternateColor;
     }
 
     public static void AddTransactionHeaderRow(this TableRowCollection tableRowCollection)
     {
         TableRow headerRow = tableRowCollection.AddTableRow();
-        headerRow.AddHeaderCell("Date", HorizontalAlignment.Right);
+        headerRow.AddHeaderCell("Date", HorizontalAlignment.Center);
         headerRow.AddHeaderCell("Reference No.");
         headerRow.AddHeaderCell("Description");
-        headerRow.AddHeaderCell("Status", HorizontalAlignment.Right);
-        headerRow.AddHeaderCell("Location", HorizontalAlignment.Center);
-        headerRow.AddHeaderCell("Type", HorizontalAlignment.Right);
-        headerRow.AddHeaderCell("Quantity", HorizontalAlignment.Center);
-        headerRow.AddHeaderCell("Price", HorizontalAlignment.Center);
-        headerRow.AddHeaderCell("Amount", HorizontalAlignment.Center);
+        headerRow.AddHeaderCell("Status", HorizontalAlignment.Center);
+        headerRow.AddHeaderCell("Location", HorizontalAlignment.Right);
+        headerRow.AddHeaderCell("Type", HorizontalAlignment.Center);
+        headerRow.AddHeaderCell("Quantity", HorizontalAlignment.Right);
+        headerRow.AddHeaderCell("Price", HorizontalAlignment.Right);
+        headerRow.AddHeaderCell("Amount", HorizontalAlignment.Right);
         _useAlternateColor = true;
     }
 
     public static void AddPaymentHeaderRow(this TableRowCollection tableRowCollection)
     {
         TableRow headerRow = tableRowCollection.AddTableRow();
-        headerRow.AddHeaderCell("Date", HorizontalAlignment.Right);
+        headerRow.AddHeaderCell("Date", HorizontalAlignment.Center);
         headerRow.AddHeaderCell("Reference No.");
-        headerRow.AddHeaderCell("Status", HorizontalAlignment.Right);
-        headerRow.AddHeaderCell("Check Number", HorizontalAlignment.Center);
-        headerRow.AddHeaderCell("Amount", HorizontalAlignment.Center);
+        headerRow.AddHeaderCell("Status", HorizontalAlignment.Center);
+        headerRow.AddHeaderCell("Check Number", HorizontalAlignment.Right);
+        headerRow.AddHeaderCell("Amount", HorizontalAlignment.Right);
         _useAlternateColor = true;
     }
 
     public static void AddPaymentDetailRow(this TableRowCollection tableRowCollection, WebTransaction item)
     {
         TableRow row = tableRowCollection.AddTableRow();
-        row.AddDetailCell(item.Date.GetValueOrDefault().ToString("MM/dd/yyyy"), HorizontalAlignment.Right);
+        row.AddDetailCell(item.Date.GetValueOrDefault().ToString("MM/dd/yyyy"), HorizontalAlignment.Center);
         row.AddDetailCell(item.RefNo, HorizontalAlignment.Left);
-        row.AddDetailCell(item.Type ?? "", HorizontalAlignment.Right);
-        row.AddDetailCell(item.CheckNo ?? "", HorizontalAlignment.Center);
-        row.AddDetailCell(item.PriceTotal.GetValueOrDefault().ToString("N2"), HorizontalAlignment.Center);
+        row.AddDetailCell(item.Type ?? "", HorizontalAlignment.Center);
+        row.AddDetailCell(item.CheckNo ?? "", HorizontalAlignment.Right);
+        row.AddDetailCell(item.PriceTotal.GetValueOrDefault().ToString("N2"), HorizontalAlignment.Right);
         _useAlternateColor = !_useAlternateColor;
     }
 

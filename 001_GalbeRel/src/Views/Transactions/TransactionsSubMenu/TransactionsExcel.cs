@@ -1,11 +1,9 @@
-using GalbeRel.Contracts.Helpers.PDFExportHelpers;
 using NorriMex.AppWebApi;
 using Telerik.Windows.Documents.Spreadsheet.FormatProviders;
 using Telerik.Windows.Documents.Spreadsheet.FormatProviders.OpenXml.Xlsx;
 using Telerik.Windows.Documents.Spreadsheet.Utilities;
 using Telerik.Windows.Documents.Spreadsheet.Model;
 using Telerik.Windows.Documents.Spreadsheet.PropertySystem;
-using Telerik.Windows.Documents.Spreadsheet.Expressions.Functions;
 
 namespace GalbeRel.Views.Transactions.TransactionsSubMenu;
 
@@ -76,7 +74,6 @@ public class TransactionsExcel
 
         // Update Column width
         worksheet.Columns[0, 8].AutoFitWidth();
-        exportFile(workbook, TRANSACTIONS_FILE_NAME);
 
         return (exportFile(workbook, TRANSACTIONS_FILE_NAME));
     }
@@ -87,7 +84,7 @@ public class TransactionsExcel
         var worksheet = workbook.Worksheets.Add();
 
         int rowIndex = 0;
-        worksheet.Name = "Super Test";
+        worksheet.Name = "Payments";
 
         worksheet.Cells[rowIndex, 0].SetValue("Date");
         worksheet.Cells[rowIndex, 1].SetValue("Reference No.");
@@ -125,7 +122,6 @@ public class TransactionsExcel
         worksheet.Columns[0, 4].AutoFitWidth();
 
         // export the Excel workbook
-        exportFile(workbook, PAYMENTS_FILE_NAME);
         return (exportFile(workbook, PAYMENTS_FILE_NAME));
     }
 

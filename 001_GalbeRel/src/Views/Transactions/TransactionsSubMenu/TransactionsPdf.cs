@@ -1,11 +1,10 @@
-using GalbeRel.Contracts.Helpers.PDFExportHelpers;
 using NorriMex.AppWebApi;
 using Telerik.Windows.Documents.Fixed.FormatProviders.Pdf;
-using Telerik.Windows.Documents.Fixed.FormatProviders.Pdf.ExportSettings;
 using Telerik.Windows.Documents.Fixed.Model;
 using Telerik.Windows.Documents.Fixed.Model.Editing;
 using Telerik.Windows.Documents.Fixed.Model.Editing.Flow;
 using Telerik.Windows.Documents.Fixed.Model.Editing.Tables;
+using Border = Telerik.Windows.Documents.Fixed.Model.Editing.Border;
 
 namespace GalbeRel.Views.Transactions.TransactionsSubMenu;
 
