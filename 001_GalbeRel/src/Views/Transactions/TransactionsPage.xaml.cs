@@ -72,9 +72,9 @@ public partial class TransactionsPage : ContentPage
         Grid.SetRow(notesPicker, 0);
         notesPicker.SelectedIndexChanged += Picker_SelectedIndexChanged;
         notesPicker.SetBinding(VisualElement.IsVisibleProperty, "IsToolbarPickerVisible");
+        notesPicker.SetBinding(Picker.ItemsSourceProperty, "TransactionsPicklistOptions");
         notesPicker.SetBinding(Picker.SelectedItemProperty, "SelectedNotesOptionPickerValue");
         notesPicker.SetBinding(Picker.TitleProperty, "SelectedNotesOptionPickerValue");
-        notesPicker.SetBinding(Picker.ItemsSourceProperty, "TransactionsPicklistOptions");
         headerGrid.Children.Add(notesPicker);
 
         var showMoreLabel = new Label
@@ -273,12 +273,11 @@ public partial class TransactionsPage : ContentPage
             Padding = new Thickness(10),
             Background = Brush.Transparent,
         };
-        frameContent.Behaviors.Add(new TouchBehavior { PressedOpacity = 0.6 });
-
         var tapGesture = new TapGestureRecognizer { NumberOfTapsRequired = 1 };
         tapGesture.SetBinding(TapGestureRecognizer.CommandProperty, new Binding("BindingContext.TransactionCardCommand", source: PART_ContentPage));
         tapGesture.SetBinding(TapGestureRecognizer.CommandParameterProperty, new Binding("."));
         frameContent.GestureRecognizers.Add(tapGesture);
+        frameContent.Behaviors.Add(new TouchBehavior { PressedOpacity = 0.6 });
 
         var transactionGrid = new Grid
         {
