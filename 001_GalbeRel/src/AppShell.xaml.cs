@@ -9,6 +9,7 @@ namespace GalbeRel
             // home
 
             // contact us and service
+            Routing.RegisterRoute("contactus", typeof(Views.ContactUsPage));
 
             // payments
 

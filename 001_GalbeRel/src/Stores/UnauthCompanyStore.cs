@@ -3,6 +3,7 @@ using GalbeRel.Shared.ApiCalls;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using System.Threading.Tasks;
 using NorriMex.AppWebApi;
@@ -56,9 +57,13 @@ namespace GalbeRel.Stores
 
             _branchesStore = branchesStore;
 
-            this._dataLogical = _corpIdStore.CorpId + _branchesStore.Items.FirstOrDefault().DataLogical;
+            // The branches may still be loading: the company is asked for once they are there.
+            _branchesStore.ItemsSubject.Take(1).Subscribe(branches =>
+            {
+                this._dataLogical = _corpIdStore.CorpId + branches.FirstOrDefault()?.DataLogical;
 
-            PopulateAsync();
+                PopulateAsync();
+            }, error => ItemSubject.OnError(error));
         }
 
         public WebCompany Item

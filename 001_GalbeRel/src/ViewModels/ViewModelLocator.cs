@@ -64,6 +64,7 @@ namespace GalbeRel.ViewModels
             // home
 
             // contact us and service
+            container.Register<IUnauthCompanyStore, UnauthCompanyStore>().AsSingleton();
 
             // payments
 

@@ -15,16 +15,19 @@ namespace GalbeRel.Views
         private string? _emailAddress;
         private string? _address;
         private ICommand? _callCommand;
-        private readonly ICompanyStore _companyStore;
+        private readonly IObservable<WebCompany> _company;
         private string? _dataLogical;
         private ICommand? _emailCommand;
         private ICommand? _mapCommand;
 
 
-        public ContactUsVM(ICompanyStore companyStore, IBranchesStore branchesStore, ICorpIdStore corpIdStore)
+        public ContactUsVM(IBranchesStore branchesStore, ICorpIdStore corpIdStore, HttpClient httpClient)
         {
-            _companyStore = companyStore;
-            _dataLogical = corpIdStore.CorpId + branchesStore.Items.First().DataLogical;
+            // Before log in (no token yet) only the unauthenticated store can load the company.
+            _company = httpClient.DefaultRequestHeaders.Authorization != null
+                ? ViewModelLocator.Resolve<ICompanyStore>().ItemSubject
+                : ViewModelLocator.Resolve<IUnauthCompanyStore>().ItemSubject;
+            _dataLogical = corpIdStore.CorpId + branchesStore.Items?.FirstOrDefault()?.DataLogical;
             init();
         }
 
@@ -55,7 +58,7 @@ namespace GalbeRel.Views
         public void GetCompanyInfo()
         {
             IsBusy = true;
-            _companyStore.ItemSubject
+            _company
             .Subscribe(wc =>
             {
                 EmailAddress = string.IsNullOrWhiteSpace(wc.WebEmail) ? wc.CorpEmail :
@@ -123,8 +126,8 @@ namespace GalbeRel.Views
         {
             try
             {
-                IEnumerable<Location>? locations = await Geocoding.GetLocationsAsync(Address);
-                Location? location = locations?.FirstOrDefault();
+                IEnumerable<Microsoft.Maui.Devices.Sensors.Location>? locations = await Geocoding.GetLocationsAsync(Address);
+                Microsoft.Maui.Devices.Sensors.Location? location = locations?.FirstOrDefault();
                 var options = new MapLaunchOptions { NavigationMode = NavigationMode.Driving };
                 await Map.OpenAsync(location, options);
             }

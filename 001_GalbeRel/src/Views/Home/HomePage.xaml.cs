@@ -101,7 +101,16 @@ namespace GalbeRel.Views.Home
 		}
 		async void requestClicked(object sender, System.EventArgs e)
 		{
-			await BrilalinNavigation.Instance.GoToAsync("///request");
+			var company = ViewModelLocator.Resolve<ICompanyStore>().Item;
+			var choices = new List<string>();
+			if (company?.ShowService == true)
+				choices.Add("Service");
+			if (company?.ShowDelivery == true)
+				choices.Add("Delivery");
+			var choice = choices.Count == 1 ? choices[0]
+				: await BrilalinAlerts.Instance.DisplayActionSheet("Request", "Cancel", null, choices.ToArray());
+			if (choice is "Service" or "Delivery")
+				await BrilalinNavigation.Instance.PushModalAsync(new NavigationPage(new Service.RequestServiceDelivery(choice == "Delivery")));
 		}
 		async void currentBalanceClicked(object sender, System.EventArgs e)
 		{

@@ -164,6 +164,7 @@ public class RequestServiceDeliveryVM : BaseViewModel
                                 "No"))
                         {
                             await BrilalinNavigation.Instance.PopModalAsync();
+                            return;
                         }
                         WebSwoDeliveryRequest request = new();
                         fillWebRequest(request);
