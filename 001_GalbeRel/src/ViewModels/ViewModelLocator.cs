@@ -64,10 +64,13 @@ namespace GalbeRel.ViewModels
             // home
 
             // contact us and service
+            container.Register<IUnauthCompanyStore, UnauthCompanyStore>().AsSingleton();
 
             // payments
 
             // transactions
+            container.Register<Views.Transactions.ITransactionSubMenuHelper, Views.Transactions.TransactionSubMenuHelper>();
+            container.Register<Views.Transactions.ITransactionExportHelper, Views.Transactions.TransactionExportHelper>();
 
             // customer search and settings
 
