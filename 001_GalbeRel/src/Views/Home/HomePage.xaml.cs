@@ -67,13 +67,7 @@ namespace GalbeRel.Views.Home
 			{
 				if (needsEmail)
 				{
-					Dispatcher.Dispatch(async () =>
-					{
-						if (!BrilalinNavigation.Instance.IsPopupOnScreen())
-						{
-							await BrilalinNavigation.Instance.PushPopupAsync(new NeedsEmailPopupView());
-						}
-					});
+					Dispatcher.Dispatch(async () => await BrilalinNavigation.Instance.PushPopupAsync(new NeedsEmailPopupView()));
 				}
 			});
 
