@@ -66,6 +66,7 @@ namespace GalbeRel.ViewModels
             // contact us and service
 
             // payments
+            container.Register<IStatesStore, StatesStore>().AsSingleton();
 
             // transactions
 

@@ -24,6 +24,7 @@ public partial class PaymentPage : ContentPage
         if (!_isLoaded)
         {
             await ViewModel.GetData();
+            _isLoaded = true;
         }
 
         base.OnAppearing();

@@ -1,6 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using NorriMex.AppWebApi;
-using GalbeRel.Shared.Helpers;
+using DALVIRA.Mobile.Shared.Helpers;
 using GalbeRel.Stores;
 using GalbeRel.ViewModels;
 
@@ -76,10 +76,10 @@ namespace GalbeRel.Views.APS
         }
 
         /// <summary>
-        /// Reads _customer directly, so Customer must be non-null before these are bound.
+        /// A null Customer hides both rows.
         /// </summary>
-        public bool ShowBudgetBalance => _customer.BudBal > 0;
-        public bool ShowContractBalance => _customer.ContractBal > 0;
+        public bool ShowBudgetBalance => _customer?.BudBal > 0;
+        public bool ShowContractBalance => _customer?.ContractBal > 0;
 
         public WebCustomerAgingVariables AgingVariables
         {
@@ -140,10 +140,10 @@ namespace GalbeRel.Views.APS
         }
 
         /// <summary>
-        /// The lower bound is 1, so a total of 0.50 fails. For example, amounts "12.50", "7.5" and
-        /// "0" give 20.0, which passes.
+        /// The lower bound is one cent, so an empty or zero total fails. For example, amounts "12.50",
+        /// "7.5" and "0" give 20.0, which passes.
         /// </summary>
-        [Range(1, double.MaxValue, ErrorMessage = "Total Payment Amount Must Be Greater Than 0.")]
+        [Range(0.01, double.MaxValue, ErrorMessage = "Total Payment Amount Must Be Greater Than 0.")]
         public double TotalAmountBeforeFees =>
                 Common.ConvertToDouble(AccountAmount) +
                 Common.ConvertToDouble(BudgetAmount) +

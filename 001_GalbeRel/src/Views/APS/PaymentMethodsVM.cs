@@ -5,7 +5,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Threading.Tasks;
 using GalbeRel.Helpers;
-using GalbeRel.Shared.Models;
+using DALVIRA.Mobile.Shared.Models;
 using GalbeRel.Stores;
 using GalbeRel.ViewModels;
 using GalbeRel.Views.APS.Shared;

@@ -9,6 +9,7 @@ using Newtonsoft.Json.Linq;
 using GalbeRel.Shared.ApiCalls;
 using GalbeRel.Views.APS.Shared;
 using GalbeRel.Shared.Helpers;
+using DALVIRA.Mobile.Shared.Helpers;
 using GalbeRel.Stores;
 using GalbeRel.ViewModels;
 using GalbeRel.Helpers;
@@ -299,10 +300,6 @@ namespace GalbeRel.Views.APS
                 {
                     ErrorLogger.LogError($"Send payment receipt error: {ex.ToString()}");
                 }
-            }
-            else
-            {
-                await BrilalinAlerts.Instance.DisplayAlert("Error", "An error occurred with the payment", "Done");
             }
             return paymentResponse;
 

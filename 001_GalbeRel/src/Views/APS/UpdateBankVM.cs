@@ -1,7 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.CompilerServices;
 using GalbeRel.Helpers;
-using GalbeRel.LocalModels;
 using GalbeRel.Shared.ApiCalls;
 using GalbeRel.Stores;
 using GalbeRel.ViewModels;
@@ -49,7 +48,7 @@ class UpdateBankVM : BaseViewModel
         }
 
         if (StatesStore.Item != null)
-            SelectedState = StatesStore.Item.First(s => s.Abbreviation == _new.St);
+            SelectedState = StatesStore.Item.FirstOrDefault(s => s.Abbreviation == _new.St);
         else
             _tempState = new UsState();
         IsBusy = false;
@@ -327,7 +326,7 @@ class UpdateBankVM : BaseViewModel
         {
             Validate();
 
-            _new.St = SelectedState.Abbreviation;
+            _new.St = SelectedState?.Abbreviation ?? _new.St;
             if (!HasErrors && !Compare(_old, _new))
             {
                 IsBusy = true;
@@ -358,6 +357,8 @@ class UpdateBankVM : BaseViewModel
     bool Compare(APSMaster oldItem, APSMaster newItem)
     {
         return oldItem.NameFirst == newItem.NameFirst &&
+            oldItem.BankNo == newItem.BankNo &&
+            oldItem.BankName == newItem.BankName &&
             oldItem.Primary == newItem.Primary &&
             oldItem.NameLast == newItem.NameLast &&
             oldItem.Address1 == newItem.Address1 &&

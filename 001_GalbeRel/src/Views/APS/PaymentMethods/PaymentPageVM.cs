@@ -120,7 +120,7 @@ namespace GalbeRel.Views.APS.PaymentMethods
         public async Task SetupAutopay()
         {
             var modal = ViewModelLocator.Resolve<IUtilityRepository>();
-            Regex pattern = new("^\\w{1,40}\\@\\w{1,20}\\.[a-zA-Z]{1,10}$");
+            Regex pattern = new("^[\\w.+-]{1,64}@[\\w-]{1,63}(\\.[\\w-]{1,63})*\\.[a-zA-Z]{2,10}$");
             var response = string.Empty;
             WebSwoDeliveryRequest request = new();
 

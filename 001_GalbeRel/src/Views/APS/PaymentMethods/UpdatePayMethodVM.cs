@@ -1,5 +1,5 @@
 using GalbeRel.Helpers;
-using GalbeRel.Shared.Models;
+using DALVIRA.Mobile.Shared.Models;
 using GalbeRel.Stores;
 using GalbeRel.ViewModels;
 using NorriMex.AppWebApi;

@@ -73,7 +73,7 @@ public class AddNewBankVM : ViewModels.BaseViewModel, IRemember {
 		set => SetProperty(ref _selectedAccountType, value);
 	}
 
-	public string BankType => SelectedAccountType.Type;
+	public string BankType => SelectedAccountType?.Type;
 
 	public string MaskedBankAccount {
 		get {
@@ -221,7 +221,7 @@ public class AddNewBankVM : ViewModels.BaseViewModel, IRemember {
 		StreetAddress = customer.Addr1;
 		UnitSuite = customer.Addr2;
 		City = customer.City;
-		SelectedState = StatesStore.Item.First(s => s.Abbreviation == customer.State);
+		SelectedState = StatesStore.Item?.FirstOrDefault(s => s.Abbreviation == customer.State);
 		Zip = customer.Zip;
 	}
 

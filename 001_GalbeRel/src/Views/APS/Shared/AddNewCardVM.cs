@@ -54,8 +54,11 @@ public class AddNewCardVM : ViewModels.BaseViewModel, IRemember {
 
 	public string MaskedCardNumber {
 		get {
-			var firstVisibleChar = (_cardNumber?.Length ?? 0) - 4; // **** **** **** 4444
-			return _cardNumber?.Substring(firstVisibleChar, 4).PadLeft(_cardNumber.Length, '*');
+			if (_cardNumber == null || _cardNumber.Length < 4) {
+				return _cardNumber;
+			}
+			var firstVisibleChar = _cardNumber.Length - 4; // **** **** **** 4444
+			return _cardNumber.Substring(firstVisibleChar, 4).PadLeft(_cardNumber.Length, '*');
 		}
 	}
 
@@ -126,7 +129,7 @@ public class AddNewCardVM : ViewModels.BaseViewModel, IRemember {
 
 	public string CardTypeDisplay {
 		get {
-			if (_cardTypeDisplay.ContainsKey(CardType)) {
+			if (_cardTypeDisplay != null && _cardTypeDisplay.ContainsKey(CardType)) {
 				return _cardTypeDisplay[CardType];
 			}
 			return "Unknown";
@@ -212,7 +215,7 @@ public class AddNewCardVM : ViewModels.BaseViewModel, IRemember {
 		StreetAddress = customer.Addr1;
 		UnitSuite = customer.Addr2;
 		City = customer.City;
-		SelectedState = StatesStore.Item.First(s => s.Abbreviation == customer.State);
+		SelectedState = StatesStore.Item?.FirstOrDefault(s => s.Abbreviation == customer.State);
 		Zip = customer.Zip;
 	}
 
@@ -233,7 +236,7 @@ public class AddNewCardVM : ViewModels.BaseViewModel, IRemember {
 
 	public static ValidationResult CardAcceptedValidation(string s, ValidationContext validationContext) {
 		var cardControls = validationContext.ObjectInstance as AddNewCardVM;
-		if (cardControls is AddNewCardVM && !cardControls._cardTypeDisplay.ContainsKey(cardControls.CardType)) {
+		if (cardControls is AddNewCardVM && cardControls._cardTypeDisplay?.ContainsKey(cardControls.CardType) != true) {
 			return new ValidationResult(null, new[] { validationContext.MemberName });
 		}
 		return ValidationResult.Success;
@@ -242,7 +245,7 @@ public class AddNewCardVM : ViewModels.BaseViewModel, IRemember {
 	public string DetectCardType(string cardNumber) {
 		Regex visaRegex = new Regex("^4[0-9]{6,}$");
 		Regex discoverRegex = new Regex("^6(?:011|5[0-9]{2})[0-9]{3,}$");
-		Regex mastercardRegex = new Regex("^5[1-5][0-9]{5,}|222[1-9][0-9]{3,}|22[3-9][0-9]{4,}|2[3-6][0-9]{5,}|27[01][0-9]{4,}|2720[0-9]{3,}$");
+		Regex mastercardRegex = new Regex("^(?:5[1-5][0-9]{5,}|222[1-9][0-9]{3,}|22[3-9][0-9]{4,}|2[3-6][0-9]{5,}|27[01][0-9]{4,}|2720[0-9]{3,})$");
 		Regex amexRegex = new Regex("^3[47][0-9]{5,}$");
 		if (!string.IsNullOrEmpty(cardNumber)) {
 			if (visaRegex.IsMatch(cardNumber)) {

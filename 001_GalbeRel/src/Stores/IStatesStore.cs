@@ -1,0 +1,8 @@
+using NorriMex.AppWebApi;
+
+namespace GalbeRel.Stores
+{
+    public interface IStatesStore : IStore<IEnumerable<UsState>>
+    {
+    }
+}
