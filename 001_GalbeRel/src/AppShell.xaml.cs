@@ -15,6 +15,7 @@ namespace GalbeRel
             // transactions
 
             // settings
+            Routing.RegisterRoute("settings", typeof(Views.Settings.SettingsPage));
         }
     }
 }

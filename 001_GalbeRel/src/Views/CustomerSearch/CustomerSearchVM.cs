@@ -9,14 +9,12 @@ namespace GalbeRel.Views.CustomerSearch
     using GalbeRel.Stores;
     using GalbeRel.ViewModels;
     using RalleTra.Shared.Controls;
-    using RalleTra.Shared.Models;
     using NorriMex.AppWebApi;
     using System;
     using System.Collections.ObjectModel;
     using System.Reactive;
     using System.Threading.Tasks;
     using System.Windows.Input;
-    using static NorriMex.AppWebApi.Comparisons;
 
     /// <summary>
     /// The customer search View\Model class that handles the logic for the customer search proccess.
@@ -282,6 +280,7 @@ namespace GalbeRel.Views.CustomerSearch
             try
             {
                 IsBusy = true;
+                if (SearchOptions == null) GetStoredCustomerSearchOptions();
                 SearchOptions.SearchFor = text;
                 if (IsNewSearchEnabled)
                 {
@@ -344,6 +343,9 @@ namespace GalbeRel.Views.CustomerSearch
             catch (Exception ex)
             {
                 await BrilalinAlerts.Instance.DisplayToastAsync($"Error Navigating to {customer.Name}");
+            }
+            finally
+            {
                 IsBusy = false;
             }
         }

@@ -1,5 +1,5 @@
 using Microsoft.Maui.Controls;
-using GalbeRel.Shared.Helpers;
+using DALVIRA.Mobile.Shared.Helpers;
 using System;
 
 namespace GalbeRel.Views.CustomerSearch
@@ -14,7 +14,7 @@ namespace GalbeRel.Views.CustomerSearch
         }
 
         public static readonly BindableProperty MaskProperty = BindableProperty.Create(
-            propertyName: "Text",
+            propertyName: nameof(Mask),
             returnType: typeof(string),
             declaringType: typeof(TheMaskedSpan),
             defaultValue: string.Empty,
