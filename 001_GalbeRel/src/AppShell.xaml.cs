@@ -6,12 +6,8 @@ namespace GalbeRel
         {
             InitializeComponent();
 
-            // home
-
             // contact us and service
             Routing.RegisterRoute("contactus", typeof(Views.ContactUsPage));
-
-            // payments
 
             // transactions
             Routing.RegisterRoute("paymenttransactionsview", typeof(Views.Transactions.PaymentTransactionsPage));
@@ -21,6 +17,7 @@ namespace GalbeRel
             Routing.RegisterRoute("cardnotesdetailview", typeof(Views.Transactions.NotesCard.CardNotesDetailPage));
 
             // settings
+            Routing.RegisterRoute("settings", typeof(Views.Settings.SettingsPage));
         }
     }
 }

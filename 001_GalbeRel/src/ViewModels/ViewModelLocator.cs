@@ -67,6 +67,7 @@ namespace GalbeRel.ViewModels
             container.Register<IUnauthCompanyStore, UnauthCompanyStore>().AsSingleton();
 
             // payments
+            container.Register<IStatesStore, StatesStore>().AsSingleton();
 
             // transactions
             container.Register<Views.Transactions.ITransactionSubMenuHelper, Views.Transactions.TransactionSubMenuHelper>();
