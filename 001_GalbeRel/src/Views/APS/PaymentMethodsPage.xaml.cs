@@ -44,6 +44,10 @@ public partial class PaymentMethodsPage : ContentPage
 
     private async void handleItemSelected(object sender, SelectedItemChangedEventArgs e)
     {
+        // Clearing the row below raises this again with no item.
+        if (e.SelectedItem == null)
+            return;
+
         ViewModel.Validate();
 
         if (ViewModel.IsValid)

@@ -89,8 +89,10 @@ public class PaymentMethodsVM : BaseViewModel
         {
             SetProperty(ref _displayItem, value);
             // Writes the backing field directly, so SelectedPaymentMethod raises no change
-            // notification, but GetPaymentMethod returns the item picked here.
-            _selectedPaymentMethod = _displayItem;
+            // notification, but GetPaymentMethod returns the item picked here. Clearing the row
+            // keeps the choice, also when the list's binding clears it after the page opened.
+            if (value != null)
+                _selectedPaymentMethod = _displayItem;
         }
     }
     public object GetPaymentMethod()

@@ -15,6 +15,7 @@ public partial class PaymentSubmittedPage : ContentPage
 
     private async void doneClicked(object sender, EventArgs e)
     {
+        await Navigation.PopToRootAsync(false);
         await BrilalinNavigation.Instance.PopModalAsync();
     }
 }
