@@ -85,9 +85,9 @@ namespace GalbeRel.Stores
             _httpClient.DefaultRequestHeaders.Authorization = null;
             App.Current.IsEmployee = false;
 
-            // The next user starts with empty stores.
+            // The next user starts with empty stores and pages built over them, at //login.
             ViewModelLocator.Initialize();
-            await BrilalinNavigation.Instance.GoToAsync("//login");
+            App.Current.Windows[0].Page = new AppShell();
         }
 
         public Task<LoginModel> GetCredentialsAsync()

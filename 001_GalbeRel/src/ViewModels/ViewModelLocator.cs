@@ -64,11 +64,14 @@ namespace GalbeRel.ViewModels
             // home
 
             // contact us and service
+            container.Register<IUnauthCompanyStore, UnauthCompanyStore>().AsSingleton();
 
             // payments
             container.Register<IStatesStore, StatesStore>().AsSingleton();
 
             // transactions
+            container.Register<Views.Transactions.ITransactionSubMenuHelper, Views.Transactions.TransactionSubMenuHelper>();
+            container.Register<Views.Transactions.ITransactionExportHelper, Views.Transactions.TransactionExportHelper>();
 
             // customer search and settings
 
