@@ -162,10 +162,15 @@ public sealed class Phone : IDisposable
     /// <summary>The back button: the page or shell may handle it; else the top popup or modal page closes.</summary>
     public Task Back() => Act(_ => () =>
     {
+        // A popup answers the back button itself, else Mopups takes it off its stack.
+        if (Mopups.Services.MopupService.Instance.PopupStack.LastOrDefault() is { } popup)
+        {
+            if (!popup.SendBackButtonPressed()) Mopups.Services.MopupService.Instance.RemovePageAsync(popup);
+            return;
+        }
         if (((IWindow)Window).BackButtonClicked()) return;
         var modal = Window.Navigation.ModalStack.LastOrDefault();
-        if (modal is Mopups.Pages.PopupPage popup) Mopups.Services.MopupService.Instance.RemovePageAsync(popup);
-        else if (modal != null) Window.Navigation.PopModalAsync();
+        if (modal != null) Window.Navigation.PopModalAsync();
         else Output("[back] the app goes to the background");
     });
 

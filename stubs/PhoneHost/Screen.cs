@@ -84,7 +84,7 @@ sealed class Screen
                         Add(span.Text, () => SendTapped.Invoke(gesture, [label, null])).Hidden = true;
                 break;
             case Button button:
-                Add(button.IsEnabled ? $"({button.Text})" : $"({button.Text}, disabled)", button.IsEnabled ? ((IButton)button).Clicked : null);
+                Add(button.IsEnabled ? $"({button.Text})" : $"({button.Text}, disabled)", button.IsEnabled ? () => { ((IButton)button).Pressed(); ((IButton)button).Released(); ((IButton)button).Clicked(); } : null);
                 break;
             case ImageButton image:
                 Add($"({image.AutomationId ?? "image"})", ((IButton)image).Clicked);

@@ -18,6 +18,7 @@ namespace GalbeRel.Stores
         private AvailableTypes _item;
         private bool _apsAvailable;
         private readonly IAPSRepository _apsRepository;
+        private Task _refreshing = Task.CompletedTask;
 
         public ApsStartupStore(IAPSRepository apsRepository)
         {
@@ -64,31 +65,38 @@ namespace GalbeRel.Stores
             }
         }
 
-        public async Task RefreshAsync()
+        /// <summary>
+        /// A call while a load runs waits for that load, so early readers find the types.
+        /// </summary>
+        public Task RefreshAsync()
         {
             if (!IsBusy)
+                _refreshing = LoadAsync();
+            return _refreshing;
+        }
+
+        private async Task LoadAsync()
+        {
+            IsBusy = true;
+            try
             {
-                IsBusy = true;
-                try
-                {
-                    var types = await _apsRepository.GetApsStartupAsync();
+                var types = await _apsRepository.GetApsStartupAsync();
 
-                    AvailablePaymentOptions.Clear();
-                    if (types.CardTypes?.Any() == true)
-                        AvailablePaymentOptions.Add("Credit Card");
-                    if (types.BankTypes?.Any() == true)
-                        AvailablePaymentOptions.Add("Bank");
+                AvailablePaymentOptions.Clear();
+                if (types.CardTypes?.Any() == true)
+                    AvailablePaymentOptions.Add("Credit Card");
+                if (types.BankTypes?.Any() == true)
+                    AvailablePaymentOptions.Add("Bank");
 
-                    Item = types;
-                    ApsAvailable = AvailablePaymentOptions.Count > 0;
-                }
-                catch (Exception e)
-                {
-                    ItemSubject.OnError(e);
-                }
-
-                IsBusy = false;
+                Item = types;
+                ApsAvailable = AvailablePaymentOptions.Count > 0;
             }
+            catch (Exception e)
+            {
+                ItemSubject.OnError(e);
+            }
+
+            IsBusy = false;
         }
     }
 }
