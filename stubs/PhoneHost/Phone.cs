@@ -139,6 +139,17 @@ public sealed class Phone : IDisposable
         };
     });
 
+    /// <summary>Presses the keyboard's return key in a field: an entry completes, a search bar searches.</summary>
+    public Task Enter(string field) => Act(screen =>
+    {
+        var input = Control<InputView>(screen, field);
+        return () =>
+        {
+            if (input is SearchBar bar) ((ISearchBar)bar).SearchButtonPressed();
+            else if (input is Entry entry) ((IEntry)entry).Completed();
+        };
+    });
+
     /// <summary>Picks <paramref name="item"/> in the picker whose title, row or label before it is (or contains) <paramref name="picker"/>.</summary>
     public Task Pick(string picker, string item) => Act(screen =>
     {

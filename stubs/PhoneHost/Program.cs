@@ -2,7 +2,7 @@
 using PhoneHost;
 
 using var phone = Phone.Start(GalbeRel.MauiProgram.CreateMauiApp, args.Length > 0 ? args[0] : null);
-Console.WriteLine("Commands: show | tap <text> | type <field> = <text> | pick <picker> = <item> | toggle <switch> | back | answer <text> | quit");
+Console.WriteLine("Commands: show | tap <text> | type <field> = <text> | enter <field> | pick <picker> = <item> | toggle <switch> | back | answer <text> | quit");
 await phone.Settle(TimeSpan.FromMilliseconds(500));
 Console.Write(phone.Render());
 while (Console.ReadLine() is { } input && input.Trim() != "quit")
@@ -18,12 +18,13 @@ while (Console.ReadLine() is { } input && input.Trim() != "quit")
             case "show": break;
             case "tap": await phone.Tap(rest); break;
             case "type" when pair.Length == 2: await phone.Type(pair[0], pair[1]); break;
+            case "enter": await phone.Enter(rest); break;
             case "pick" when pair.Length == 2: await phone.Pick(pair[0], pair[1]); break;
             case "toggle": await phone.Toggle(rest); break;
             case "back": await phone.Back(); break;
             case "answer": phone.Answer(rest); break;
             case "": continue;
-            default: Console.WriteLine("? show | tap <text> | type <field> = <text> | pick <picker> = <item> | toggle <switch> | back | answer <text> | quit"); continue;
+            default: Console.WriteLine("? show | tap <text> | type <field> = <text> | enter <field> | pick <picker> = <item> | toggle <switch> | back | answer <text> | quit"); continue;
         }
         await phone.Settle(TimeSpan.FromMilliseconds(400));
     }
