@@ -61,8 +61,6 @@ namespace GalbeRel.ViewModels
             container.Register<IWebFeaturesStore, WebFeaturesStore>().AsSingleton();
             container.Register<ICustomerCommentStore, DALVIRA.Mobile.Shared.ApiCalls.CustomerCommentStore>().AsSingleton();
 
-            // home
-
             // contact us and service
             container.Register<IUnauthCompanyStore, UnauthCompanyStore>().AsSingleton();
 
@@ -72,8 +70,6 @@ namespace GalbeRel.ViewModels
             // transactions
             container.Register<Views.Transactions.ITransactionSubMenuHelper, Views.Transactions.TransactionSubMenuHelper>();
             container.Register<Views.Transactions.ITransactionExportHelper, Views.Transactions.TransactionExportHelper>();
-
-            // customer search and settings
 
             _container = container;
         }
