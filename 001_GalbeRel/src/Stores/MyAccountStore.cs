@@ -62,7 +62,6 @@ namespace GalbeRel.Stores
             App.Current.SetPasswordMeetsRequirements(loginInfo.PasswordMeetsRequirements);
             App.Current.IsEmployee = loginModel.IsCustomer == false;
             App.DataLogical = loginModel.DataLogical;
-            App.CustId = loginModel.Username;
 
             if (!passwordIsVerificationCode)
                 await _accountHelper.SaveAsync(loginModel);
