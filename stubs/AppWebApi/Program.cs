@@ -69,7 +69,17 @@ public static class AppWebApiServer
         Map("States/GetStates", r => r.St.Seed["States"].AsObject().Select(p => new { Abbreviation = p.Key, Name = p.Value.ToString() }));
 
         // Customer
-        Map("Customer/GetWebCustomerV2", r => Cust(r.Cust("branchCustId")));
+        Map("Customer/GetWebCustomerV2", r =>
+        {
+            // The customer with its contacts as WebCustomerContact (Name, Phone, Email).
+            var rec = r.Cust("branchCustId");
+            var customer = Cust(rec).DeepClone().AsObject();
+            customer["Contacts"] = new JsonArray(List(rec, "Contacts").Select(c => (JsonNode)new JsonObject
+            {
+                ["Name"] = $"{S(c, "FirstName")} {S(c, "LastName")}".Trim(), ["Phone"] = S(c, "PhoneNumber"), ["Email"] = S(c, "Email")
+            }).ToArray());
+            return customer;
+        });
         Map("Customer/GetWebCustomerAging", r => r.St.Aging(r.Cust("branchCustId")));
         Map("Customer/GetWebCustomerComment", r => r.Cust("branchCustId")["Comment"] ?? new JsonObject { ["CustomerHasComment"] = false });
         Map("Customer/GetWebContacts", r => List(r.Cust("branchCustId"), "Contacts"));

@@ -2,6 +2,7 @@
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace PhoneHost;
 
@@ -105,6 +106,12 @@ sealed class Screen
                 break;
             case RadioButton radio:
                 Add($"({(radio.IsChecked ? "*" : " ")}) {radio.Content}", () => radio.IsChecked = true);
+                break;
+            case WebView web when web.Source is HtmlWebViewSource html:
+                // The HTML as plain text: a line per block, tags dropped, entities decoded.
+                var blocks = Regex.Replace(html.Html ?? "", @"<\s*(br|/p|/div|/li|/h[1-6]|/tr)\b[^>]*>", "\n", RegexOptions.IgnoreCase);
+                foreach (var block in Regex.Replace(blocks, "<[^>]*>", "").Split('\n'))
+                    if (Regex.Replace(System.Net.WebUtility.HtmlDecode(block), @"\s+", " ").Trim() is { Length: > 0 } plain) Add(plain, tap);
                 break;
             case ActivityIndicator busy:
                 if (busy.IsRunning) Add("(busy…)");

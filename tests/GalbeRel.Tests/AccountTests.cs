@@ -90,6 +90,13 @@ public class AccountTests
     {
         await using var app = await TestApp.StartAsync();
         await app.Phone.Tap("Activate Account");
+        await app.Phone.Tap("Submit");
+        await app.SeeAsync("Branch is required");
+        Assert.Contains("Customer ID is required", app.Screen);
+        Assert.Contains("Account Number is required", app.Screen);
+        Assert.Contains("Last Name is required", app.Screen);
+        Assert.Empty(app.Crashes);
+
         await app.Phone.Pick("Branch", "Lakeside");
         await app.Phone.Type("Customer ID", "JON003");
         await app.Phone.Type("Account Number", "20003");
@@ -102,6 +109,21 @@ public class AccountTests
         await app.Phone.Type("Code", LastCode(app));
         await app.Phone.Tap("Done");
         Assert.True(await app.Phone.WaitUntil(() => app.Location == "//main/home", TestApp.Wait), app.Screen);
+    }
+
+    [Fact]
+    public async Task ActivateAccount_OpenedBeforeLogIn_LeavesHomeItsCompanyData()
+    {
+        await using var app = await TestApp.StartAsync();
+        await app.Phone.Tap("Activate Account");
+        await app.SeeAsync("Account Number");
+        await app.Phone.Back();
+
+        await app.SignInAsync("SMI001", "Valley2024!");
+
+        await app.SeeAsync("Request Service \\ Delivery");
+        await app.SeeAsync("Main House");
+        Assert.Empty(app.Phone.PendingDialogs);
     }
 
     [Theory]

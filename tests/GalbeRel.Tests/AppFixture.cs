@@ -21,6 +21,9 @@ public sealed class TestApp : IAsyncDisposable
     public ApiStore Api => Server.Services.GetRequiredService<ApiStore>();
     public Phone Phone { get; private init; }
 
+    /// <summary>What the app threw on its UI thread ("[crash]" lines).</summary>
+    public List<string> Crashes { get; private init; }
+
     /// <summary>Starts a server with a fresh seed and the app on a phone whose data live in <paramref name="dataFolder"/> (default: a new one).</summary>
     public static async Task<TestApp> StartAsync(string dataFolder = null, WebApplication server = null)
     {
@@ -30,9 +33,10 @@ public sealed class TestApp : IAsyncDisposable
             await server.StartAsync();
         }
         Environment.SetEnvironmentVariable("GALBEREL_ApiUrl", server.Urls.First());
-        Phone.Output = _ => { };
+        var crashes = new List<string>();
+        Phone.Output = line => { if (line.StartsWith("[crash]")) lock (crashes) crashes.Add(line); };
         var phone = Phone.Start(MauiProgram.CreateMauiApp, dataFolder ?? NewDataFolder());
-        var app = new TestApp { Server = server, Phone = phone };
+        var app = new TestApp { Server = server, Phone = phone, Crashes = crashes };
         Assert.True(await phone.WaitUntil(() => app.Screen.Contains("Ridgeway Fuel - Valley Branch"), Wait), app.Screen);
         return app;
     }

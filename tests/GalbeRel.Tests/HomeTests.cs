@@ -108,6 +108,7 @@ public class HomeTests
             a.Api.Dealer["WebSettings"]["AreContractsEnabled"] = false;
         });
         await app.SeeAsync("Main House  12 Orchard Lane, Millbrook, PA 17001  Will Call");
+        Assert.DoesNotContain("Tank 0%", app.Screen);
         await app.SeeAsync("Workshop  14 Orchard Lane, Millbrook, PA 17001  Tank 18%");
         Assert.DoesNotContain("C2026-014", app.Screen);
 

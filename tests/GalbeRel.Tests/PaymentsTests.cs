@@ -67,6 +67,7 @@ public class PaymentsTests : IAsyncDisposable
         await P.Tap("Next");
         await app.SeeAsync("Primary  XXXX-XXXX-XXXX-1111");
         await app.SeeAsync("Convenience Fee  $2.95  Tax  $0.18  Total  $103.13");
+        await app.SeeAsync("john.smith@mail.example");
         await P.Tap("Submit");
         await app.SeeAsync("CVV is Required");
 

@@ -56,6 +56,8 @@ public class SearchTests
         await first.Phone.Toggle("Email");
         await first.Phone.Tap("outside the popup");
         Assert.Equal(SharedConstants.DIRTY_COLOR, Search(first).FilterButtonColor);
+        Assert.Empty(first.Crashes);
+        Assert.DoesNotContain("outside the popup", first.Screen);
         first.Phone.Dispose();
 
         // The restarted app remembers the employee's sign-in.

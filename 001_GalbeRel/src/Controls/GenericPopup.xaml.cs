@@ -30,7 +30,6 @@ namespace GalbeRel.Controls
             {
                 setupPopup(view);
             }
-            BackgroundClicked += (s,e) => { _popup?.CloseButtonPressed(); return;  };
             if (view as IPopupClose is IPopupClose popupClose)
             {
                 popupClose.Close += async (s, e) => {
@@ -51,11 +50,14 @@ namespace GalbeRel.Controls
             return base.OnBackButtonPressed();
         }
 
+        /// <summary>
+        /// With content, its close answers the caller, and the caller pops the popup, as after the red X.
+        /// </summary>
         protected override bool OnBackgroundClicked()
         {
             _popup?.CloseButtonPressed();
 
-            return base.OnBackgroundClicked();
+            return _popup == null && base.OnBackgroundClicked();
         }
         private void setupPopup(View contentView, bool showX = true)
         {

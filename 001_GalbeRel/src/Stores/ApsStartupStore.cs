@@ -20,11 +20,11 @@ namespace GalbeRel.Stores
         private readonly IAPSRepository _apsRepository;
         private Task _refreshing = Task.CompletedTask;
 
-        public ApsStartupStore(IAPSRepository apsRepository)
+        public ApsStartupStore(IAPSRepository apsRepository, IMyAccountStore myAccountStore)
         {
             _apsRepository = apsRepository;
 
-            PopulateAsync();
+            myAccountStore.LoggedInSubject.Subscribe(async _ => await PopulateAsync());
         }
 
         public ReplaySubject<AvailableTypes> ItemSubject { get; } = new ReplaySubject<AvailableTypes>(1);

@@ -14,11 +14,11 @@ namespace GalbeRel.Stores
         private bool _transactionsAvailable;
         private readonly ICompanyRepository _companyRepository;
 
-        public CompanyStore(ICompanyRepository companyRepository)
+        public CompanyStore(ICompanyRepository companyRepository, IMyAccountStore myAccountStore)
         {
             _companyRepository = companyRepository;
 
-            PopulateAsync();
+            myAccountStore.LoggedInSubject.Subscribe(async _ => await PopulateAsync());
         }
 
         public ReplaySubject<WebCompany> ItemSubject { get; } = new ReplaySubject<WebCompany>(1);

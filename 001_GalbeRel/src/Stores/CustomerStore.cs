@@ -17,13 +17,16 @@ namespace GalbeRel.Stores
         private string _branchCustId;
         private readonly ICustomerRepository _customerRepository;
 
-        public CustomerStore(ICustomerRepository customerRepository)
+        public CustomerStore(ICustomerRepository customerRepository, IMyAccountStore myAccountStore)
         {
             _customerRepository = customerRepository;
 
             // An employee's customer comes through SelectCustomer.
-            if (!App.Current.IsEmployee)
-                PopulateAsync();
+            myAccountStore.LoggedInSubject.Subscribe(async _ =>
+            {
+                if (!App.Current.IsEmployee)
+                    await PopulateAsync();
+            });
         }
 
         public ReplaySubject<WebCustomer> ItemSubject { get; } = new ReplaySubject<WebCustomer>(1);

@@ -1,3 +1,4 @@
+using System.Reactive.Subjects;
 using NorriMex.AppWebApi;
 
 namespace GalbeRel.Stores
@@ -10,5 +11,6 @@ namespace GalbeRel.Stores
         Task<LoginModel> GetCredentialsAsync();
         void DeleteCredentials();
         IEnumerable<string> RegistrationEmails { get; set; }
+        ReplaySubject<bool> LoggedInSubject { get; }
     }
 }

@@ -1,4 +1,5 @@
 using System.Net.Http.Headers;
+using System.Reactive.Subjects;
 using DALVIRA.Mobile.Shared.Data;
 using GalbeRel.Helpers;
 using GalbeRel.Shared.ApiCalls;
@@ -27,6 +28,11 @@ namespace GalbeRel.Stores
         }
 
         public IEnumerable<string> RegistrationEmails { get; set; } = Enumerable.Empty<string>();
+
+        /// <summary>
+        /// Emits once the token is on the HttpClient: the stores that need a log in load then.
+        /// </summary>
+        public ReplaySubject<bool> LoggedInSubject { get; } = new ReplaySubject<bool>(1);
 
         /// <summary>
         /// False on a failed log in; a rejected verification code throws, as its callers count it.
@@ -62,6 +68,7 @@ namespace GalbeRel.Stores
             App.Current.SetPasswordMeetsRequirements(loginInfo.PasswordMeetsRequirements);
             App.Current.IsEmployee = loginModel.IsCustomer == false;
             App.DataLogical = loginModel.DataLogical;
+            LoggedInSubject.OnNext(true);
 
             if (!passwordIsVerificationCode)
                 await _accountHelper.SaveAsync(loginModel);

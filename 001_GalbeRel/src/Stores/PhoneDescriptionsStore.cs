@@ -13,11 +13,11 @@ namespace GalbeRel.Stores
         private IEnumerable<WebSelectionItem> _items;
         private readonly IUtilityRepository _utilityRepository;
 
-        public PhoneDescriptionsStore(IUtilityRepository utilityRepository)
+        public PhoneDescriptionsStore(IUtilityRepository utilityRepository, IMyAccountStore myAccountStore)
         {
             _utilityRepository = utilityRepository;
 
-            PopulateAsync();
+            myAccountStore.LoggedInSubject.Subscribe(async _ => await PopulateAsync());
         }
 
         public ReplaySubject<IEnumerable<WebSelectionItem>> ItemsSubject { get; } = new ReplaySubject<IEnumerable<WebSelectionItem>>(1);

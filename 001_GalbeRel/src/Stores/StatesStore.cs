@@ -17,11 +17,11 @@ namespace GalbeRel.Stores
         private readonly IStatesRepository _statesRepository;
         private Task _loading;
 
-        public StatesStore(IStatesRepository statesRepository)
+        public StatesStore(IStatesRepository statesRepository, IMyAccountStore myAccountStore)
         {
             _statesRepository = statesRepository;
 
-            PopulateAsync();
+            myAccountStore.LoggedInSubject.Subscribe(async _ => await PopulateAsync());
         }
 
         public IEnumerable<UsState> Item

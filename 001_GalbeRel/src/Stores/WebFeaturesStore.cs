@@ -16,12 +16,12 @@ namespace GalbeRel.Stores
         private readonly IUtilityRepository _utilityRepository;
         private readonly ICorpIdStore _corpIdStore;
 
-        public WebFeaturesStore(IUtilityRepository utilityRepository, ICorpIdStore corpIdStore)
+        public WebFeaturesStore(IUtilityRepository utilityRepository, ICorpIdStore corpIdStore, IMyAccountStore myAccountStore)
         {
             _utilityRepository = utilityRepository;
             _corpIdStore = corpIdStore;
 
-            PopulateAsync();
+            myAccountStore.LoggedInSubject.Subscribe(async _ => await PopulateAsync());
         }
 
         public ReplaySubject<WebFeatureResponse> FeatureEmitter { get; } = new ReplaySubject<WebFeatureResponse>(1);

@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Threading.Tasks;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 using NorriMex.AppWebApi;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using GalbeRel.Shared.ApiCalls;
 using GalbeRel.Views.APS.Shared;
@@ -35,6 +37,14 @@ namespace GalbeRel.Views.APS
         private WebCompany _company;
         private NavigationPage _navigationPage;
         private PaymentMethodsPage _paymentMethodsPage;
+
+        /// <summary>
+        /// Null properties are left out of serialized JSON.
+        /// </summary>
+        private readonly JsonSerializerSettings _jsonSettings = new()
+        {
+            NullValueHandling = NullValueHandling.Ignore
+        };
 
         /// <summary>
         /// Create a new instance of ReviewPage
@@ -452,6 +462,30 @@ namespace GalbeRel.Views.APS
             {
                 ViewModel.Email = newEmail;
             }
+        }
+
+        public class ReviewTotals
+        {
+            public string StatementAmount { get; init; }
+            public string OtherAmount    { get; init; }
+            public string Total          { get; init; }
+            public string PaymentAmount  { get; init; }
+        }
+
+        public class PaymentDisplayModel
+        {
+            public decimal? NumberValue { get; set; }
+            public string StringValue   { get; set; }
+
+            /// <summary>
+            /// NumberValue wins over StringValue and is formatted with the invariant culture, so 1234.5
+            /// shows as "1,234.50" on every device locale. Without either value, this returns an empty
+            /// string, never null.
+            /// </summary>
+            public string Display =>
+                NumberValue.HasValue
+                    ? NumberValue.Value.ToString("N2", CultureInfo.InvariantCulture)
+                    : StringValue ?? string.Empty;
         }
     }
 }

@@ -216,6 +216,9 @@ namespace GalbeRel.Views.Login.Register
 
         protected virtual async Task SubmitAction(string email = "")
         {
+            if (!Validate())
+                return;
+
             _registrationEmail = email;
             var result = await _customerRepository.RegisterAsync(
                 dataLogical: _corpIdStore.CorpId + Branch.DataLogical,
