@@ -32,6 +32,9 @@ namespace GalbeRel.Commands
         /// </summary>
         public async void Execute(object parameter)
         {
+            if (this.IsRefreshing)
+                return;
+
             try
             {
                 // A call made while IsRefreshing is set does no refreshing.
