@@ -117,9 +117,9 @@ namespace GalbeRel.Controls
                 carousel.Position = 0;
 
                 //Work out how many items we will be scrolling
-                if (carousel.ItemsSource is IEnumerable<object> ienumerable)
+                if (carousel.ItemsSource is IEnumerable ienumerable)
                 {
-                    carousel._count = ienumerable.Count();
+                    carousel._count = ienumerable.Cast<object>().Count();
                 }
                 else
                 {
