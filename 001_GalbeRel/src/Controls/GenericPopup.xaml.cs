@@ -120,7 +120,7 @@ namespace GalbeRel.Controls
                 HorizontalOptions = LayoutOptions.End,
                 VerticalOptions = LayoutOptions.Start,
             };
-            redContent.SetValue(TouchBehavior.PressedAnimationEasingProperty, true);
+            redContent.SetValue(TouchBehavior.PressedAnimationEasingProperty, Easing.Linear);
             var redTapGesture = new TapGestureRecognizer();
             redTapGesture.Tapped += async (s, e) =>
             {
