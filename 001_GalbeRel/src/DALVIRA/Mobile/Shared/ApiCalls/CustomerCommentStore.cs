@@ -50,11 +50,16 @@ namespace DALVIRA.Mobile.Shared.ApiCalls
             {
                 try
                 {
-                    Item = await _customerRepository.GetWebCustomerCommentAsync(_branchCustId);
+                    var branchCustId = _branchCustId;
+                    var comment = await _customerRepository.GetWebCustomerCommentAsync(branchCustId);
+                    if (branchCustId == _branchCustId)
+                    {
+                        Item = comment;
+                    }
                 }
                 catch (Exception error)
                 {
-                    ItemSubject.OnError(error);
+                    System.Diagnostics.Debug.WriteLine(error);
                 }
             }
         }
