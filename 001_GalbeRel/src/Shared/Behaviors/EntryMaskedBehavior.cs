@@ -33,8 +33,13 @@ public class EntryMaskedBehavior : Behavior<Entry>
 
             if (!string.IsNullOrEmpty(maskMask))
             {
-                // The mask is fixed in this instance's helper. Any existing masked behavior is not
+                // The mask is fixed in this instance's helper. Any existing masked behavior is
                 // removed first.
+                var existing = entry.Behaviors.FirstOrDefault(b => b is EntryMaskedBehavior);
+                if (existing is not null)
+                {
+                    entry.Behaviors.Remove(existing);
+                }
                 EntryMaskedBehavior behavior = new() { _maskHelper = new MaskHelper(maskMask) };
                 entry.Behaviors.Add(behavior);
             }
