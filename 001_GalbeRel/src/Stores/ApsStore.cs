@@ -25,7 +25,7 @@ namespace GalbeRel.Stores
         {
             _apsRepository = apsRepository;
             _customerStore = customerStore;
-            customerStore.ItemSubject.Subscribe(async (c) => { await GetApsMasterListAsync(true); });
+            customerStore.ItemSubject.Subscribe(async (c) => { await RefreshAsync(); });
         }
 
         public async Task PopulateAsync()
