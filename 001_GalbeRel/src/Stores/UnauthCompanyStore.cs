@@ -101,8 +101,9 @@ namespace GalbeRel.Stores
                 ServiceAvailable = (Item.ShowDelivery.GetValueOrDefault() || Item.ShowService.GetValueOrDefault());
                 TransactionsAvailable = Item.WebDisplayTransactions.GetValueOrDefault();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                ItemSubject.OnError(ex);
             }
         }
     }
