@@ -334,7 +334,15 @@ namespace GalbeRel.Views.APS
                 }
                 catch (ApiException e)
                 {
-                    string message = (string)JObject.Parse(e.Response)["ExceptionMessage"];
+                    string message;
+                    try
+                    {
+                        message = (string)JObject.Parse(e.Response)["ExceptionMessage"] ?? e.Message;
+                    }
+                    catch (Exception)
+                    {
+                        message = e.Message;
+                    }
                     await _alertHelper.DisplayAlert("An Error Occurred", message, "Done");
                 }
                 catch (Exception e)
@@ -353,7 +361,7 @@ namespace GalbeRel.Views.APS
             StreetAddress = c.Addr1;
             UnitSuite = c.Addr2;
             City = c.City;
-            SelectedState = StatesStore.Item.First(s => s.Abbreviation == c.State);
+            SelectedState = StatesStore.Item.FirstOrDefault(s => s.Abbreviation == c.State);
             Zip = c.Zip;
         }
 
