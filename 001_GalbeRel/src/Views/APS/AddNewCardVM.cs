@@ -217,10 +217,17 @@ namespace GalbeRel.Views.APS
             IsBusy = true;
             _customer = _customerStore.Item;
             
-            // ToDictionary throws if two card types share the same Type.
-            var cardTypes = (await _apsStartupStore.GetAvailableCardTypesAsync())?.ToDictionary(c => c.Type, c => c.Description);
+            try
+            {
+                // ToDictionary throws if two card types share the same Type.
+                var cardTypes = (await _apsStartupStore.GetAvailableCardTypesAsync())?.ToDictionary(c => c.Type, c => c.Description);
 
-            _cardTypeDisplay = cardTypes;
+                _cardTypeDisplay = cardTypes;
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.LogError($"GetAvailableCardTypesAsync API call error {e}");
+            }
             
             IsBusy = false;
             
@@ -312,7 +319,15 @@ namespace GalbeRel.Views.APS
                 catch (ApiException ex)
                 {
                     // The API error body is expected to be JSON with an ExceptionMessage field.
-                    var message = (string) JObject.Parse(ex.Response)["ExceptionMessage"];
+                    string message;
+                    try
+                    {
+                        message = (string) JObject.Parse(ex.Response)["ExceptionMessage"];
+                    }
+                    catch (Exception)
+                    {
+                        message = ex.Message;
+                    }
                     await _alertHelper.DisplayAlert("An Error Occurred", message, "Done");
                 }
                 catch (Exception ex)
@@ -330,8 +345,7 @@ namespace GalbeRel.Views.APS
             StreetAddress = customer.Addr1;
             UnitSuite     = customer.Addr2;
             City          = customer.City;
-            // First throws when no listed state matches the customer's state abbreviation.
-            SelectedState = StatesStore.Item.First(s => s.Abbreviation == customer.State);
+            SelectedState = StatesStore.Item.FirstOrDefault(s => s.Abbreviation == customer.State);
             Zip           = customer.Zip;
         }
 
@@ -364,7 +378,7 @@ namespace GalbeRel.Views.APS
         {
             // The card is accepted only when its detected code is a key in the card types loaded
             // in getData.
-            if (validationContext.ObjectInstance is AddNewCardVM instance && !instance._cardTypeDisplay.ContainsKey(instance.CardType))
+            if (validationContext.ObjectInstance is AddNewCardVM instance && (instance._cardTypeDisplay == null || !instance._cardTypeDisplay.ContainsKey(instance.CardType)))
                 return new ValidationResult(null, new List<string> {validationContext.MemberName});
 
             return ValidationResult.Success;
