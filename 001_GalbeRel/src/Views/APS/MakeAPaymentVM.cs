@@ -56,9 +56,16 @@ namespace GalbeRel.Views.APS
             _customer = _customerStore.Item;
             _webContacts = _contactsStore.Items;
 
-            _apsMasterList = await _apsStore.GetApsMasterListAsync(false);
+            try
+            {
+                _apsMasterList = await _apsStore.GetApsMasterListAsync(false);
+            }
+            catch (Exception ex)
+            {
+                ErrorLogger.LogError(ex.ToString());
+            }
 
-            // Both run after the await, so neither is applied until the master list has loaded.
+            // Both run after the await, so neither is applied until the master list has loaded or failed to load.
             initCustomer();
             initPaymentMethod();
         }
