@@ -25,7 +25,7 @@ public class PaymentMethodsVM : BaseViewModel
     private readonly IApsStartupStore _apsStartupStore;
     public PaymentMethodsVM(IApsStore apsStore, IApsStartupStore apsStarupStore)
     {
-        // Cleared only in SetAvailableTypes, so it stays set if GetData throws first.
+        // Cleared in SetAvailableTypes, which GetData also runs when loading throws.
         IsBusy = true;
         _apsStore = apsStore;
         _apsStartupStore = apsStarupStore;
@@ -45,6 +45,7 @@ public class PaymentMethodsVM : BaseViewModel
         catch (Exception ex)
         {
             ErrorLogger.LogError(ex.ToString());
+            SetAvailableTypes();
         }
     }
     private void SetAvailableTypes()
