@@ -12,6 +12,8 @@ namespace GalbeRel.Views.Announcements
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class AnnouncementsPage : ContentPage
     {
+        private IDisposable _settingsSubscription;
+
         public AnnouncementsPage()
         {
             InitializeComponent();
@@ -19,14 +21,23 @@ namespace GalbeRel.Views.Announcements
 
         protected override void OnAppearing()
         {
-            BindingContext = ViewModelLocator.Resolve<AnnouncementsPageVM>();
+            if (BindingContext == null)
+                BindingContext = ViewModelLocator.Resolve<AnnouncementsPageVM>();
 
             // The WebView is fed straight from the store, and each emission re-renders the HTML.
-            // Every OnAppearing adds another subscription.
-            ViewModelLocator.Resolve<IWebSettingsStore>().ItemSubject.Subscribe(settings =>
+            // The subscription is released in OnDisappearing.
+            _settingsSubscription?.Dispose();
+            _settingsSubscription = ViewModelLocator.Resolve<IWebSettingsStore>().ItemSubject.Subscribe(settings =>
             {
                 webView.Source = new HtmlWebViewSource() { Html = settings.Announcement };
             });
+        }
+
+        protected override void OnDisappearing()
+        {
+            _settingsSubscription?.Dispose();
+            _settingsSubscription = null;
+            base.OnDisappearing();
         }
     }
 
