@@ -12,10 +12,20 @@ namespace GalbeRel.Views.Contact
 
         public PhoneTypeSpan()
         {
-            ViewModelLocator.Resolve<IPhoneDescriptionsStore>().ItemsSubject.Subscribe(p =>
+            // the store is long-lived, so it holds this span only weakly and drops the subscription once the span is gone
+            var weakSpan = new WeakReference<PhoneTypeSpan>(this);
+            IDisposable subscription = null;
+            subscription = ViewModelLocator.Resolve<IPhoneDescriptionsStore>().ItemsSubject.Subscribe(p =>
             {
-                _phoneDescriptions = p;
-                setText();
+                if (weakSpan.TryGetTarget(out var span))
+                {
+                    span._phoneDescriptions = p;
+                    span.setText();
+                }
+                else
+                {
+                    subscription?.Dispose();
+                }
             },
             async error =>
             {
