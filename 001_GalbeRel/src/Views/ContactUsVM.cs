@@ -65,10 +65,14 @@ namespace GalbeRel.Views
                 wc.WebEmail;
                 Address = wc.Address;
                 PhoneNumber = wc.Phone;
+                (_callCommand as Command)?.ChangeCanExecute();
+                (_emailCommand as Command)?.ChangeCanExecute();
+                (_mapCommand as Command)?.ChangeCanExecute();
                 
                 IsBusy = false;
             }, async error =>
             {
+                IsBusy = false;
                 await App.Current.HandleSubscriptionError(error);
                 return;
             });
