@@ -195,7 +195,7 @@ namespace GalbeRel.Views.Home
 		}
 		private void resizeLabelFont()
 		{
-			var viewWidth = DeviceDisplay.Current.MainDisplayInfo.Width;
+			var viewWidth = DeviceDisplay.Current.MainDisplayInfo.Width / DeviceDisplay.Current.MainDisplayInfo.Density;
 
 			//chances are that this hasn't been rendered yet...
 			if (viewWidth <= 0 || DeviceDisplay.Current.MainDisplayInfo.Height <= 0)
