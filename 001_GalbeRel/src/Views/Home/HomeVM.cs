@@ -291,7 +291,10 @@ namespace GalbeRel.Views.Home
                     }
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                ErrorLogger.LogError($"Home Page Locations Error: {ex}");
+            }
             finally
             {
                 IsBusy = false;
