@@ -112,16 +112,18 @@ public class HomeTests
         await app.SeeAsync("Workshop  14 Orchard Lane, Millbrook, PA 17001  Tank 18%");
         Assert.DoesNotContain("C2026-014", app.Screen);
 
-        LocationCarouselItemVM Load(int loc)
+        LocationCarouselItemVM Load(int loc, string type = null)
         {
             var vm = app.Phone.Ui(() => ViewModelLocator.Resolve<LocationCarouselItemVM>(
-                new NamedParameterOverloads { { "location", new WebLocation { Loc = loc } }, { "showTapToLoad", true } }));
+                new NamedParameterOverloads { { "location", new WebLocation { Loc = loc, LocationTypeDescription = type } }, { "showTapToLoad", true } }));
             app.Phone.Ui(() => { vm.TapToLoadCommand.Execute(null); return true; });
             return vm;
         }
         var loaded = Load(2);
         var missing = Load(99);
-        Assert.True(await app.Phone.WaitUntil(() => loaded.EstimatedPercent == 0.18 && missing.ShowError, TestApp.Wait));
+        var willCall = Load(1, "Will Call (WC)");
+        Assert.True(await app.Phone.WaitUntil(() => loaded.EstimatedPercent == 0.18 && missing.ShowError && willCall.IsLocationWillCall, TestApp.Wait));
+        Assert.False(willCall.IsLocationNotWillCall || loaded.IsLocationWillCall);
         Assert.True(missing.ShowTapToLoad && !loaded.ShowTapToLoad);
     }
 }

@@ -79,7 +79,7 @@ namespace GalbeRel.Views.Home
         public bool IsLocationWillCall
         {
             get => _isLocationWillCall;
-            set => SetProperty(ref _isLocationWillCall, value);
+            set => SetProperty(ref _isLocationWillCall, value, onChanged: () => OnPropertyChanged(nameof(IsLocationNotWillCall)));
         }
 
         public bool IsLocationNotWillCall => !_isLocationWillCall;
@@ -173,6 +173,8 @@ namespace GalbeRel.Views.Home
                         var loc = await _locationRepository.GetLocationAsync(_customerStore.Item.BranchCustId,
                             Location.Loc.GetValueOrDefault());
                         EstimatedPercent = loc.EstimatedPercent.GetValueOrDefault() * .01;
+                        IsLocationWillCall = Location.LocationTypeDescription?.Contains("(WC") == true && EstimatedPercent == 0;
+                        setTank();
                     }
                     catch (Exception e)
                     {
