@@ -1,5 +1,6 @@
 using GalbeRel.ViewModels;
 using GalbeRel.Stores;
+using System;
 using System.Collections.Generic;
 using System.Reactive.Linq;
 using Microsoft.Maui.Controls;
@@ -9,11 +10,28 @@ namespace GalbeRel.Views.Location
     public class LocationDescriptionLabel : Label
     {
 		private IDictionary<int, string> _locationDescriptions;
+		private IDisposable _subscription;
 
 		public LocationDescriptionLabel() : base()
 		{
+			subscribe();
+			Loaded += (s, e) => subscribe();
+			Unloaded += (s, e) =>
+			{
+				_subscription?.Dispose();
+				_subscription = null;
+			};
+		}
+
+		private void subscribe()
+		{
+			if (_subscription != null)
+			{
+				return;
+			}
+
 			var locationsStore = ViewModelLocator.Resolve<ILocationsStore>();
-			locationsStore.LocationDescriptionsSubject
+			_subscription = locationsStore.LocationDescriptionsSubject
 				.Subscribe(
 					descs =>
 					{
