@@ -70,6 +70,9 @@ public class AccountTests
     {
         await using var app = await TestApp.StartAsync();
         await app.Phone.Tap("Forgot Password");
+        await app.Phone.Tap("Submit");
+        await app.AnswerAsync("Branch is required", "Done");
+        Assert.Empty(app.Crashes);
         await app.Phone.Pick("Branch", "Valley");
         await app.Phone.Type("Customer Id", "SMI001");
 

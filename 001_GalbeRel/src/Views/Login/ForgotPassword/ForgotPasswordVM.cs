@@ -38,13 +38,16 @@ namespace GalbeRel.Views.Login.ForgotPassword
             {
 				_branchStore.ItemsSubject
 					.Subscribe(
-						branches =>
+						async branches =>
 						{
 							Branches = branches;
 
 							if (Branches == null || Branches.Count() == 0)
 							{
-								throw new Exception("An error occurred while populating available branches.");
+								IsBusy = false;
+								await BrilalinAlerts.Instance.DisplayAlert(Title, "An error occurred while populating available branches.", "Done");
+								await BrilalinNavigation.Instance.PopModalAsync();
+								return;
                             }
 
 							if (Branches?.Count() == 1)
@@ -106,17 +109,33 @@ namespace GalbeRel.Views.Login.ForgotPassword
 
 		protected virtual async Task SubmitAction()
 		{
+			if (Branch == null)
+			{
+				await BrilalinAlerts.Instance.DisplayAlert(Title, "Branch is required", "Done");
+				return;
+			}
+
 			IsBusy = true;
 
-			ResetPassword resetPassword = new ResetPassword();
+			try
+			{
+				ResetPassword resetPassword = new ResetPassword();
 
-			if (await resetPassword.DoesCustomerHaveEmailsAvailable(Branch.DataLogical, CustomerId, _corpIdStore.CorpId))
-				await resetPassword.ResetPasswordAsync(CustomerId, _corpIdStore.CorpId, Branch.DataLogical);
+				if (await resetPassword.DoesCustomerHaveEmailsAvailable(Branch.DataLogical, CustomerId, _corpIdStore.CorpId))
+					await resetPassword.ResetPasswordAsync(CustomerId, _corpIdStore.CorpId, Branch.DataLogical);
 
-			else
-				await BrilalinNavigation.Instance.PushModalAsync(new NavigationPage(new RegisterPage(ViewModelLocator.Resolve<RegisterVM>())));
-
-			IsBusy = false;
+				else
+					await BrilalinNavigation.Instance.PushModalAsync(new NavigationPage(new RegisterPage(ViewModelLocator.Resolve<RegisterVM>())));
+			}
+			catch (Exception ex)
+			{
+				ErrorLogger.LogError(ex.ToString());
+				await BrilalinAlerts.Instance.DisplayAlert(Title, "An error occurred while resetting your password.", "Done");
+			}
+			finally
+			{
+				IsBusy = false;
+			}
 		}
 	}
 
@@ -165,6 +184,7 @@ namespace GalbeRel.Views.Login.ForgotPassword
 			catch (Exception ex)
 			{
 				ErrorLogger.LogError(ex.ToString());
+				await BrilalinAlerts.Instance.DisplayAlert("Reset Password", "An error occurred while resetting your password.", "Done");
 				return false;
 			}
 		}
@@ -182,7 +202,7 @@ namespace GalbeRel.Views.Login.ForgotPassword
 			}
 			catch
 			{
-				return false;
+				throw;
 			}
 		}
 
@@ -199,8 +219,7 @@ namespace GalbeRel.Views.Login.ForgotPassword
 					switch (verificationCode)
 					{
 						case null:
-							_codeAttempts = 3;
-							throw new Exception();
+							return false;
 
 						case "":
 							throw new Exception();
