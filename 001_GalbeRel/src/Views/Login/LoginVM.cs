@@ -151,6 +151,16 @@ public class LoginVM : BaseViewModel
         }
         catch (Exception err)
         {
+            ErrorLogger.LogError(err.ToString());
+            try
+            {
+                //contents were already appended to the local logfile, so remove the stored crash log
+                File.Delete(Path.Combine(FileSystem.Current.AppDataDirectory, SharedConstants.CRASHLOG_FILENAME));
+            }
+            catch (Exception deleteErr)
+            {
+                Debug.WriteLine($"Crashlog delete error: {deleteErr}");
+            }
         }
     }
 
