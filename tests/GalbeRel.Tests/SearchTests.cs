@@ -187,6 +187,11 @@ public class SearchTests
 
         await ChangeAsync(app, "Valley2024!", "short");
         await app.AnswerAsync("does not meet the requirements", "Done");
+
+        await app.Phone.Type("New Password", "Meadow2025!");
+        await app.Phone.Type("Confirm New Password", "Meadow2026!");
+        await app.Phone.Tap("Submit");
+        await app.SeeAsync("New password and confirmation do not match.");
         Assert.True(await LogsInAsync(app, "Valley2024!"));
     }
 }

@@ -53,6 +53,7 @@ public class ChangePasswordVM : BaseViewModel
     }
 
     [Required(ErrorMessage = "Confirm new password is required.")]
+    [Compare(nameof(NewPassword), ErrorMessage = "New password and confirmation do not match.")]
     public string ConfirmNewPassword
     {
         get => _confirmNewPassword;
