@@ -37,6 +37,9 @@ namespace GalbeRel.Views.Transactions {
             }
         }
         void handleClose(string value) {
+            if (_source.IsCancellationRequested) {
+                return;
+            }
             // Set before Cancel so the resumed ResponseAsync returns this choice.
             _result = value;
             _source.Cancel();
