@@ -123,7 +123,7 @@ namespace GalbeRel.Views.Transactions
         private static string exportFile(Workbook workbook, string fileName)
         {
             var path = Path.Combine(FileSystem.CacheDirectory, fileName);
-            File.Delete(fileName);
+            File.Delete(path);
             IWorkbookFormatProvider formatProvider = new XlsxFormatProvider();
             using (Stream stream = new FileStream(path, FileMode.Create))
             {
