@@ -68,6 +68,8 @@ public partial class TransactionsSubMenuView : ContentView, IPopupContent
 
     private void HandleClose(SharedConstants.TransactionsSubmenuOption option)
     {
+        if (_source.IsCancellationRequested)
+            return;
         _selectedOption = option;
         _source.Cancel();
         _source.Dispose();
@@ -77,7 +79,8 @@ public partial class TransactionsSubMenuView : ContentView, IPopupContent
     {
         try
         {
-            await Task.Delay(Timeout.Infinite, _source.Token);
+            if (!_source.IsCancellationRequested)
+                await Task.Delay(Timeout.Infinite, _source.Token);
         }
         catch (TaskCanceledException)
         {
