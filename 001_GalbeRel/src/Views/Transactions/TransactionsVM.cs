@@ -234,8 +234,9 @@ namespace GalbeRel.Views.Transactions
                     ? "One Match"
                     : $"{searchResult.Count()} Matches", 3000);
             }
-            catch
+            catch (Exception e)
             {
+                ErrorLogger.LogError($"Search History Error: {e}");
                 Transactions = JsonConvert.DeserializeObject<IEnumerable<WebTransaction>>(_transactionsJson);
             }
             finally
@@ -354,8 +355,14 @@ namespace GalbeRel.Views.Transactions
         {
             IsBusy = true;
             BusyMessage = EXPORTING_HISTORY;
-            await _transactionExportHelper.ExportTransactionsAsync(Transactions);
-            IsBusy = false;
+            try
+            {
+                await _transactionExportHelper.ExportTransactionsAsync(Transactions);
+            }
+            finally
+            {
+                IsBusy = false;
+            }
         }
     }
 }
