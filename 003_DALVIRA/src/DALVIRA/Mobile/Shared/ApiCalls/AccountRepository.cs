@@ -3,6 +3,7 @@ using DALVIRA.Mobile.Shared.Data;
 using NorriMex.AppWebApi;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Net.Http;
 using System.Threading.Tasks;
 
@@ -24,7 +25,7 @@ namespace DALVIRA.Mobile.Shared.ApiCalls
         #region methods
         /// <summary>
         /// Fields are read by JSON key. A missing key makes GetValue return null, and the following
-        /// ToString throws. The .expires value is parsed with the current culture's date rules.
+        /// ToString throws. The .expires value is parsed with the invariant culture's date rules.
         /// </summary>
         public async Task<LoginInfo> MobileLoginAsync(LoginModel loginModel)
         {
@@ -34,7 +35,7 @@ namespace DALVIRA.Mobile.Shared.ApiCalls
             {
                 Name = result.GetValue("name").ToString(),
                 Token = result.GetValue("access_token").ToString(),
-                Expires = DateTime.Parse(result.GetValue(".expires").ToString()),
+                Expires = DateTime.Parse(result.GetValue(".expires").ToString(), CultureInfo.InvariantCulture),
                 PasswordMeetsRequirements = Convert.ToBoolean(result.GetValue("passwordMeetsRequirements").ToString())
             };
         }
