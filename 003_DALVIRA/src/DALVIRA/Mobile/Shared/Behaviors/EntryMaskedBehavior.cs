@@ -37,6 +37,12 @@ namespace DALVIRA.Mobile.Shared.Behaviors
 
                 if (!string.IsNullOrEmpty(mask))
                 {
+                    var existingBehavior = entry.Behaviors.FirstOrDefault(b => b is EntryMaskedBehavior);
+                    if (existingBehavior != null)
+                    {
+                        entry.Behaviors.Remove(existingBehavior);
+                    }
+
                     var behavior = new EntryMaskedBehavior();
                     behavior._maskHelper = new MaskHelper(mask);
 
