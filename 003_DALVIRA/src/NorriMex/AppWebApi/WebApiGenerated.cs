@@ -147,7 +147,8 @@ namespace NorriMex.AppWebApi {
             string imageName = "";
             if (PymtMethod == "C")
             {
-                imageName = string.Format("{0} ending with {1}", CardTypeString, CardNo);
+                string cardNoText = CardNo?.ToString() ?? "";
+                imageName = string.Format("{0} ending with {1}", CardTypeString, cardNoText.Substring(System.Math.Max(0, cardNoText.Length - 4)));
             }
             else
             {
