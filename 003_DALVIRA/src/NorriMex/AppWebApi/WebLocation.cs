@@ -30,7 +30,7 @@ namespace NorriMex.AppWebApi
                     if (!System.String.IsNullOrEmpty(this.AltAdr1))
                         _address += this.AltAdr1.Trim() + System.Environment.NewLine;
                     if (!System.String.IsNullOrEmpty(this.FullAddress))
-                        _address += this.FullAddress.Replace(@"\r\n", System.Environment.NewLine);
+                        _address += this.FullAddress.Replace("\r\n", System.Environment.NewLine);
 
                     if (string.IsNullOrEmpty(_address))
                         _address = _noAddressMessage;
