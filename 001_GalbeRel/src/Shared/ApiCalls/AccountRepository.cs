@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Net.Http;
 using System.Runtime.ConstrainedExecution;
 using System.Threading.Tasks;
@@ -35,7 +36,7 @@ namespace GalbeRel.Shared.ApiCalls
             {
                 Name = mobLoginResponse.GetValue("name").ToString(),
                 Token = mobLoginResponse.GetValue("access_token").ToString(),
-                Expires = DateTime.Parse(mobLoginResponse.GetValue(".expires").ToString()),
+                Expires = DateTime.Parse(mobLoginResponse.GetValue(".expires").ToString(), CultureInfo.InvariantCulture),
                 PasswordMeetsRequirements = Convert.ToBoolean(mobLoginResponse.GetValue("passwordMeetsRequirements").ToString())
             };
         }
