@@ -234,9 +234,17 @@ namespace GalbeRel.Views.APS
                 catch( ApiException ex )
                 {
                     // The API error body is read as JSON, and its ExceptionMessage becomes the
-                    // alert text.
-                    JObject responseObject = JObject.Parse( ex.Response );
-                    string message = (string) responseObject["ExceptionMessage"];
+                    // alert text; a body that is not JSON shows the exception's message.
+                    string message;
+                    try
+                    {
+                        JObject responseObject = JObject.Parse( ex.Response );
+                        message = (string) responseObject["ExceptionMessage"];
+                    }
+                    catch( Exception )
+                    {
+                        message = ex.Message;
+                    }
                     await DisplayAlert( "An Error Occurred", message, "Done" );
                 }
                 catch( Exception ex )

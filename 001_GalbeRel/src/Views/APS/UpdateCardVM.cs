@@ -159,7 +159,16 @@ public class UpdateCardVM : BaseViewModel
         }
         catch (ApiException ex)
         {
-            await BrilalinAlerts.Instance.DisplayAlert("An Error Occurred", (string)JObject.Parse(ex.Response)["ExceptionMessage"], "Done");
+            string message;
+            try
+            {
+                message = (string)JObject.Parse(ex.Response)["ExceptionMessage"];
+            }
+            catch (Exception)
+            {
+                message = ex.Message;
+            }
+            await BrilalinAlerts.Instance.DisplayAlert("An Error Occurred", message, "Done");
         }
         catch (Exception ex)
         {

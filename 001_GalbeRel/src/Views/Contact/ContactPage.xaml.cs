@@ -54,7 +54,16 @@ public partial class ContactPage : ContentPage
         }
         catch (ApiException ex)
         {
-            await BrilalinAlerts.Instance.DisplayAlert("Error", (string)JObject.Parse(ex.Response)["ExceptionMessage"], "Ok");
+            string message;
+            try
+            {
+                message = (string)JObject.Parse(ex.Response)["ExceptionMessage"];
+            }
+            catch (Exception)
+            {
+                message = ex.Message;
+            }
+            await BrilalinAlerts.Instance.DisplayAlert("Error", message, "Ok");
         }
     }
 }

@@ -322,7 +322,15 @@ public class RequestServiceDeliveryVM : BaseViewModel
             }
             catch (ApiException e)
             {
-                var jsonResult = JObject.Parse(e.Response)["ExceptionMessage"];
+                JToken jsonResult;
+                try
+                {
+                    jsonResult = JObject.Parse(e.Response)["ExceptionMessage"];
+                }
+                catch (Exception)
+                {
+                    jsonResult = e.Message;
+                }
                 await BrilalinAlerts.Instance.DisplayAlert("An Error Occurred",
                     (string)jsonResult, "Done");
             }

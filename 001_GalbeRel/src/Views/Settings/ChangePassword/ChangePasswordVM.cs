@@ -92,7 +92,15 @@ public class ChangePasswordVM : BaseViewModel
             }
             catch (NorriMex.AppWebApi.ApiException ex)
             {
-                var errorMessage = (string)JObject.Parse(ex.Response)["ExceptionMessage"];
+                string errorMessage;
+                try
+                {
+                    errorMessage = (string)JObject.Parse(ex.Response)["ExceptionMessage"];
+                }
+                catch (Exception)
+                {
+                    errorMessage = ex.Message;
+                }
                 await BrilalinAlerts.Instance.DisplayAlert("Error", errorMessage, "Done");
                 return;
             }
