@@ -25,8 +25,12 @@ public class AddNewCardVM : ViewModels.BaseViewModel, IRemember {
 	async void getData() {
 		IsBusy = true;
 		_customer = _customerStore.Item;
-		var cardTypes = await _apsStartupStore.GetAvailableCardTypesAsync();
-		_cardTypeDisplay = cardTypes?.ToDictionary(c => c.Type, c => c.Description);
+		try {
+			var cardTypes = await _apsStartupStore.GetAvailableCardTypesAsync();
+			_cardTypeDisplay = cardTypes?.ToDictionary(c => c.Type, c => c.Description);
+		} catch (Exception e) {
+			Helpers.ErrorLogger.LogError($"GetAvailableCardTypesAsync API call error {e}");
+		}
 		IsBusy = false;
 
 		try {
