@@ -132,7 +132,7 @@ namespace GalbeRel.Controls
         {
             try
             {
-                await Task.Delay(-1, _source.Token);
+                await Task.Delay(Timeout.Infinite, _source.Token);
             }
             catch (TaskCanceledException) { }
 

@@ -61,7 +61,7 @@ public partial class GenericPrompt : ContentView
         try
         {
             _entry!.Focus();
-            await Task.Delay(-1, _source.Token);
+            await Task.Delay(Timeout.Infinite, _source.Token);
         }
         catch (TaskCanceledException) { }
         return _cancelClicked ? null : Text;

@@ -28,7 +28,7 @@ public partial class SearchOptionsView : ContentView, IPopupContent
         try
         {
             //Keeps the window open until it is canceled in the CloseButtonPressed method
-            await Task.Delay(-1, _source.Token);
+            await Task.Delay(Timeout.Infinite, _source.Token);
         }
         catch (TaskCanceledException) { }
 

@@ -47,9 +47,9 @@ namespace GalbeRel.Views.Transactions {
         }
         public async Task<string> ResponseAsync() {
             try {
-                // -1 waits forever, so only cancelling _source in handleClose ends the wait, and
+                // An infinite delay waits forever, so only cancelling _source in handleClose ends the wait, and
                 // the empty catch turns that cancellation into a normal return.
-                await Task.Delay(-1, _source.Token);
+                await Task.Delay(Timeout.Infinite, _source.Token);
             } catch (TaskCanceledException) {
 
             }
