@@ -235,16 +235,7 @@ namespace GalbeRel.Views.APS
                 {
                     // The API error body is read as JSON, and its ExceptionMessage becomes the
                     // alert text; a body that is not JSON shows the exception's message.
-                    string message;
-                    try
-                    {
-                        JObject responseObject = JObject.Parse( ex.Response );
-                        message = (string) responseObject["ExceptionMessage"];
-                    }
-                    catch( Exception )
-                    {
-                        message = ex.Message;
-                    }
+                    string message = ex.ExceptionMessage;
                     await DisplayAlert( "An Error Occurred", message, "Done" );
                 }
                 catch( Exception ex )

@@ -159,16 +159,7 @@ public class UpdateCardVM : BaseViewModel
         }
         catch (ApiException ex)
         {
-            string message;
-            try
-            {
-                message = (string)JObject.Parse(ex.Response)["ExceptionMessage"];
-            }
-            catch (Exception)
-            {
-                message = ex.Message;
-            }
-            await BrilalinAlerts.Instance.DisplayAlert("An Error Occurred", message, "Done");
+            await BrilalinAlerts.Instance.DisplayAlert("An Error Occurred", ex.ExceptionMessage, "Done");
         }
         catch (Exception ex)
         {

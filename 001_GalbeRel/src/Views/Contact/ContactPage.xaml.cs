@@ -54,16 +54,7 @@ public partial class ContactPage : ContentPage
         }
         catch (ApiException ex)
         {
-            string message;
-            try
-            {
-                message = (string)JObject.Parse(ex.Response)["ExceptionMessage"];
-            }
-            catch (Exception)
-            {
-                message = ex.Message;
-            }
-            await BrilalinAlerts.Instance.DisplayAlert("Error", message, "Ok");
+            await BrilalinAlerts.Instance.DisplayAlert("Error", ex.ExceptionMessage, "Ok");
         }
     }
 }

@@ -322,17 +322,8 @@ public class RequestServiceDeliveryVM : BaseViewModel
             }
             catch (ApiException e)
             {
-                JToken jsonResult;
-                try
-                {
-                    jsonResult = JObject.Parse(e.Response)["ExceptionMessage"];
-                }
-                catch (Exception)
-                {
-                    jsonResult = e.Message;
-                }
                 await BrilalinAlerts.Instance.DisplayAlert("An Error Occurred",
-                    (string)jsonResult, "Done");
+                    e.ExceptionMessage, "Done");
             }
             catch (Exception e)
             {

@@ -5,6 +5,7 @@
 using System.Globalization;
 using System.Net.Http.Headers;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace NorriMex.AppWebApi
 {
@@ -15,6 +16,22 @@ namespace NorriMex.AppWebApi
         public string Response { get; private set; }
 
         public IReadOnlyDictionary<string, IEnumerable<string>> Headers { get; private set; }
+
+        /// <summary>The ExceptionMessage of a JSON error body; a body that is not JSON gives the exception's message.</summary>
+        public string ExceptionMessage
+        {
+            get
+            {
+                try
+                {
+                    return (string)JObject.Parse(Response)["ExceptionMessage"];
+                }
+                catch (Exception)
+                {
+                    return Message;
+                }
+            }
+        }
 
         public ApiException(string message, int statusCode, string response, IReadOnlyDictionary<string, IEnumerable<string>> headers, Exception innerException)
             : base(message, innerException)

@@ -204,13 +204,7 @@ public class AddNewBankVM : ViewModels.BaseViewModel, IRemember {
 				// Force refresh aps product data
 				await _apsStore.GetApsMasterListAsync(true);
 			} catch (ApiException ex) {
-				string message;
-				try {
-					var detail = JObject.Parse(ex.Response);
-					message = (string)detail["ExceptionMessage"];
-				} catch (Exception) {
-					message = ex.Message;
-				}
+				string message = ex.ExceptionMessage;
 				await Helpers.BrilalinAlerts.Instance.DisplayAlert("An Error Occurred", message, "Done");
 			} catch (Exception ex) {
 				Helpers.ErrorLogger.LogError(ex.ToString());

@@ -92,15 +92,7 @@ public class ChangePasswordVM : BaseViewModel
             }
             catch (NorriMex.AppWebApi.ApiException ex)
             {
-                string errorMessage;
-                try
-                {
-                    errorMessage = (string)JObject.Parse(ex.Response)["ExceptionMessage"];
-                }
-                catch (Exception)
-                {
-                    errorMessage = ex.Message;
-                }
+                var errorMessage = ex.ExceptionMessage;
                 await BrilalinAlerts.Instance.DisplayAlert("Error", errorMessage, "Done");
                 return;
             }
