@@ -37,38 +37,34 @@ namespace GalbeRel.Commands
 
             try
             {
-                // A call made while IsRefreshing is set does no refreshing.
-                if (!this.IsRefreshing)
-                {
-                    this.IsRefreshing = true;
+                this.IsRefreshing = true;
 
-                    var customerStore = ViewModelLocator.Resolve<ICustomerStore>();
-                    var customerAgingStore = ViewModelLocator.Resolve<ICustomerAgingStore>();
-                    var contractStore = ViewModelLocator.Resolve<IContractsStore>();
-                    var startupStore = ViewModelLocator.Resolve<IApsStartupStore>();
-                    var companyStore = ViewModelLocator.Resolve<ICompanyStore>();
-                    var locationStore = ViewModelLocator.Resolve<ILocationsStore>();
-                    var webSettingsStore = ViewModelLocator.Resolve<IWebSettingsStore>();
-                    var commentStore = ViewModelLocator.Resolve<ICustomerCommentStore>();
+                var customerStore = ViewModelLocator.Resolve<ICustomerStore>();
+                var customerAgingStore = ViewModelLocator.Resolve<ICustomerAgingStore>();
+                var contractStore = ViewModelLocator.Resolve<IContractsStore>();
+                var startupStore = ViewModelLocator.Resolve<IApsStartupStore>();
+                var companyStore = ViewModelLocator.Resolve<ICompanyStore>();
+                var locationStore = ViewModelLocator.Resolve<ILocationsStore>();
+                var webSettingsStore = ViewModelLocator.Resolve<IWebSettingsStore>();
+                var commentStore = ViewModelLocator.Resolve<ICustomerCommentStore>();
 
-                    // Stores refresh one after another in this order; the first failure skips all
-                    // later ones.
-                    await customerStore.RefreshAsync();
+                // Stores refresh one after another in this order; the first failure skips all
+                // later ones.
+                await customerStore.RefreshAsync();
 
-                    await customerAgingStore.RefreshAsync();
+                await customerAgingStore.RefreshAsync();
 
-                    await contractStore.RefreshAsync();
+                await contractStore.RefreshAsync();
 
-                    await startupStore.RefreshAsync();
+                await startupStore.RefreshAsync();
 
-                    await companyStore.RefreshAsync();
+                await companyStore.RefreshAsync();
 
-                    await locationStore.RefreshAsync();
+                await locationStore.RefreshAsync();
 
-                    await webSettingsStore.RefreshAsync();
+                await webSettingsStore.RefreshAsync();
 
-                    await commentStore.RefreshAsync();
-                }
+                await commentStore.RefreshAsync();
             }
             catch (Exception)
             {
