@@ -40,13 +40,12 @@ public class PaymentMethodsVM : BaseViewModel
             await _apsStartupStore.PopulateAsync();
             _availableTypes = _apsStartupStore.Item;
             _apsMasterList = await _apsStore.GetApsMasterListAsync(false);
-            SetAvailableTypes();
         }
         catch (Exception ex)
         {
             ErrorLogger.LogError(ex.ToString());
-            SetAvailableTypes();
         }
+        SetAvailableTypes();
     }
     private void SetAvailableTypes()
     {
