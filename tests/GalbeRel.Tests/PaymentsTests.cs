@@ -68,6 +68,14 @@ public class PaymentsTests : IAsyncDisposable
         await app.SeeAsync("Primary  XXXX-XXXX-XXXX-1111");
         await app.SeeAsync("Convenience Fee  $2.95  Tax  $0.18  Total  $103.13");
         await app.SeeAsync("john.smith@mail.example");
+        // A method whose fee carries no tax hides the tax row.
+        app.Api.Dealer["ConvenienceFee"]["BankFlat"] = 0.05;
+        await P.Tap("Primary");
+        await P.Tap("XXXXXX6789");
+        await app.SeeAsync("Convenience Fee  $0.05  Total  $100.05");
+        await P.Tap("XXXXXX6789");
+        await P.Tap("XXXX-XXXX-XXXX-1111");
+        await app.SeeAsync("Convenience Fee  $2.95  Tax  $0.18  Total  $103.13");
         await P.Tap("Submit");
         await app.SeeAsync("CVV is Required");
 
@@ -149,6 +157,14 @@ public class PaymentsTests : IAsyncDisposable
     {
         await Open(() => new UpdatePayMethod());
         await P.Tap("XXXXXX6789");
+        // A required field left empty keeps the page open; a save the server refuses says why.
+        await P.Type("First Name", "");
+        await P.Tap("Done");
+        await P.Type("First Name", "John");
+        await P.Type("Routing Number", "123456789");
+        await P.Tap("Done");
+        await app.AnswerAsync("The routing number is invalid", "Done");
+        await P.Type("Routing Number", "31200400");
         await P.Type("Bank Name", "Millbrook Bank");
         await P.Toggle("Set as default payment method");
         await P.Tap("Done");
@@ -187,5 +203,11 @@ public class PaymentsTests : IAsyncDisposable
             await app.AnswerAsync(title, button);
         }
         Assert.Contains(app.Api.Outbox, m => m.Contains("Autopay request") && m.Contains("john.doe@mail.co.uk"));
+
+        // A company that takes no sign-ups hides the button, whichever store answers last.
+        app.Api.Dealer["Company"]["WebApsSignUpAvailable"] = false;
+        await P.Ui(() => Resolve<ICompanyStore>().RefreshAsync());
+        await P.Ui(() => Resolve<IApsStore>().RefreshAsync());
+        Assert.DoesNotContain("Setup Autopay", app.Screen);
     }
 }

@@ -90,6 +90,7 @@ namespace GalbeRel.Views.APS
             _payment.Amount = ViewModel.AmountVM.TotalAmountBeforeFees;
 
             ConvenienceFeeContainer.IsVisible = false;
+            TaxContainer.IsVisible = false;
             SubtotalContainer.IsVisible = false;
             
             if (ViewModel?.PaymentMethod is APSMaster master)

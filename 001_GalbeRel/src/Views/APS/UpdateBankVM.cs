@@ -341,12 +341,13 @@ class UpdateBankVM : BaseViewModel
                 IsBusy = false;
                 await BrilalinNavigation.Instance.PopModalAsync();
             }
-            else
+            else if (!HasErrors)
                 await BrilalinNavigation.Instance.PopModalAsync();
         }
         catch (Exception ex)
         {
             ErrorLogger.LogError($"Save Bank Account Error: {ex}");
+            await BrilalinAlerts.Instance.DisplayAlert("An Error Occurred", (ex as ApiException)?.ExceptionMessage ?? ex.Message, "Done");
         }
         finally
         {

@@ -51,7 +51,7 @@ namespace GalbeRel.Views.APS.PaymentMethods
             _apsItemStore.ItemSubject.Subscribe(apsItems =>
             {
                 _paymentMethods = apsItems;
-                IsAutopayAvailable = IsEditPayMethodsAllowed = _paymentMethods.Any();
+                IsEditPayMethodsAllowed = _paymentMethods.Any();
                 isApsLoadingDone = true;
                 SetIsBusy();
 
