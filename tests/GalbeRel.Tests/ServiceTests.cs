@@ -1,3 +1,4 @@
+using AppWebApi;
 using GalbeRel.Helpers;
 using GalbeRel.Stores;
 using GalbeRel.Views.Service;
@@ -98,9 +99,12 @@ public class ServiceTests
     }
 
     [Fact]
-    public async Task Rules_NoToThePendingDeliveryClosesWithoutMail_TankLevelMustBe1To99()
+    public async Task Rules_NoToThePendingDeliveryClosesWithoutMail_TankLevelMustBe1To99_PaymentRequiredOnlyWhenRestricted()
     {
         await using var app = await SignedInAsync();
+        var mainHouse = app.Api.Recs.SelectMany(r => ApiStore.List(r, "Locations")).First(l => ApiStore.S(l, "LocUsageDesc") == "Main House");
+        mainHouse["DelTicket"] = "P";
+        await app.Phone.Ui(() => app.Resolve<ILocationsStore>().RefreshAsync());
         await OpenRequestAsync(app, true);
         await FillAsync(app, "Workshop");
         await app.AnswerAsync("previously requested delivery", "No");
@@ -111,6 +115,14 @@ public class ServiceTests
         await app.Phone.Type("Tank Level", "150");
         await app.Phone.Tap("Submit");
         await app.SeeAsync("Tank level must be between 1 and 99");
+        Assert.Empty(app.Phone.PendingDialogs);
         Assert.DoesNotContain(Actions(app), a => a.StartsWith("Write") || a == "RequestPendingDeliveryEmail");
+
+        app.Api.Dealer["WebSettings"]["RestrictPaymentRequiredDelivery"] = true;
+        await app.Phone.Ui(() => app.Resolve<IWebSettingsStore>().RefreshAsync());
+        await app.Phone.Back();
+        await OpenRequestAsync(app, true);
+        await FillAsync(app, "Main House");
+        await app.AnswerAsync("A payment is required before a delivery", "Ok");
     }
 }

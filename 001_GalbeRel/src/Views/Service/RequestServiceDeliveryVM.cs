@@ -131,7 +131,7 @@ public class RequestServiceDeliveryVM : BaseViewModel
             if (IsDelivery)
             {
                 // delivery restrictions
-                var restrictedCustomer = Locations.FirstOrDefault(x=>x.Loc == location && x.DelTicket == "P") != null;
+                var restrictedCustomer = _restrictDelivery && Locations.FirstOrDefault(x=>x.Loc == location && x.DelTicket == "P") != null;
 
                 if (restrictedCustomer)
                 {
