@@ -130,9 +130,9 @@ public class AccountTests
     }
 
     [Theory]
-    [InlineData("SMI001", "10001", "Last Name", "Smith", "please select email below")]                  // several e-mails on file: pick one
-    [InlineData("ACM002", "10002", "Company Name", "Acme Farms LLC", "does not have an email")]    // commercial without e-mail: asked for one
-    public async Task ActivateAccount_AsksForTheEmailTheServerCallsFor(string custId, string account, string nameField, string lastName, string expected)
+    [InlineData("SMI001", "10001", "Last Name", "Smith", "please select email below", null)]                  // several e-mails on file: pick one
+    [InlineData("ACM002", "10002", "Company Name", "Acme Farms LLC", "does not have an email", "ops+farm@acme.farm")]    // commercial without e-mail: asked for one
+    public async Task ActivateAccount_AsksForTheEmailTheServerCallsFor(string custId, string account, string nameField, string lastName, string expected, string email)
     {
         await using var app = await TestApp.StartAsync();
         await app.Phone.Tap("Activate Account");
@@ -145,6 +145,10 @@ public class AccountTests
         await app.Phone.Tap("Submit");
 
         await app.SeeAsync(expected);
+        if (email == null) return;
+        await app.Phone.Type("Email", email);
+        await app.Phone.Tap("Done");
+        await app.AnswerAsync("A verification code has been sent to o******m@acme.farm", "Done");
     }
 
     [Fact]

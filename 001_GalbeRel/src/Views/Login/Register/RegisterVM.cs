@@ -286,7 +286,7 @@ namespace GalbeRel.Views.Login.Register
 
                 if(!string.IsNullOrEmpty(email))
                 {
-                    Regex rx = new Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,3})+)$");
+                    Regex rx = new Regex(@"^([\w\.\-\+]+)@([\w\-]+)((\.(\w){2,})+)$");
                     Match match = rx.Match(email);
 
                     successful = match.Success;
