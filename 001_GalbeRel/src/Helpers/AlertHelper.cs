@@ -84,6 +84,7 @@ namespace GalbeRel.Helpers
 				DoneButtonText = accept,
 				CancelButtonText = cancel,
 				Keyboard = keyboard,
+				Text = initialValue,
 				MaxLength = maxLength > 0 ? maxLength : int.MaxValue
 			};
 			var page = new GenericPopup(prompt, false);
