@@ -330,7 +330,7 @@ namespace GalbeRel.Views.APS
                     {
                         throw new Exception("Error while adding bank");
                     }
-                    await _apsStore.GetApsMasterListAsync(forceRefresh: true);
+                    await _apsStore.GetApsMasterListAsync(refresh: true);
                 }
                 catch (ApiException e)
                 {

@@ -4,10 +4,6 @@ using System.Threading.Tasks;
 
 namespace DALVIRA.Mobile.Shared.ApiCalls
 {
-    public interface IEquipmentRepository
-    {
-
-    }
     public class EquipmentRepository : BaseRepository, IEquipmentRepository
     {
         System.Net.Http.HttpClient _client;

@@ -5,10 +5,6 @@ using System.Threading.Tasks;
 
 namespace DALVIRA.Mobile.Shared.ApiCalls
 {
-    public interface IHistoryRepository
-    {
-        Task<IEnumerable<WebTransaction>> GetRecentHistoryAsync(string branchCustId, int numberOfRecords);
-    }
     public class HistoryRepository : IHistoryRepository
     {
         System.Net.Http.HttpClient _client;

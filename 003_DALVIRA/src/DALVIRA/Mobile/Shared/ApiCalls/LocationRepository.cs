@@ -5,11 +5,6 @@ using System.Threading.Tasks;
 
 namespace DALVIRA.Mobile.Shared.ApiCalls
 {
-    public interface ILocationRepository : IDisposable
-    {
-        Task<IEnumerable<WebLocation>> GetWebLocationListItemsByCustIdAsync(string branchCustId);
-        Task<Location> GetLocationAsync(string branchCustId, int locId);
-    }
     public class LocationRepository : BaseRepository, ILocationRepository
     {
         System.Net.Http.HttpClient _client;

@@ -5,10 +5,6 @@ using System.Threading.Tasks;
 
 namespace DALVIRA.Mobile.Shared.ApiCalls
 {
-    public interface IStatesRepository : IDisposable
-    {
-
-    }
     public class StatesRepository : BaseRepository, IStatesRepository
     {
         System.Net.Http.HttpClient _client;

@@ -5,9 +5,6 @@ using System.Threading.Tasks;
 
 namespace DALVIRA.Mobile.Shared.ApiCalls
 {
-    public interface IUtilityRepository : IDisposable
-    {
-    }
     public class UtilityRepository : BaseRepository, IUtilityRepository
     {
         System.Net.Http.HttpClient _client;

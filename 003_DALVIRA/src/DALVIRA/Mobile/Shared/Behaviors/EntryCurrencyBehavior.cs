@@ -52,12 +52,12 @@ namespace DALVIRA.Mobile.Shared.Behaviors
 
         string formatText(object value)
         {
-            // Text containing "$" counts as already formatted; other non-empty text must parse as
-            // a decimal or Parse throws.
+            // Text containing "$" counts as already formatted; other text that does not parse as
+            // a decimal becomes empty.
             if (value != null && value.ToString().Contains("$"))
                 return value.ToString();
             else
-                return string.IsNullOrEmpty(value?.ToString()) ? string.Empty : decimal.Parse(value?.ToString()).ToString("C");
+                return decimal.TryParse(value?.ToString(), NumberStyles.Currency, CultureInfo.CurrentCulture.NumberFormat, out decimal result) ? result.ToString("C") : string.Empty;
         }
 
         /// <summary>
